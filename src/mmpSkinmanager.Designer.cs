@@ -4,24 +4,6 @@ namespace mmpSkinmanager
 {
     partial class mmpSkinManager
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows 窗体设计器生成的代码
 
         /// <summary>
@@ -133,7 +115,6 @@ namespace mmpSkinmanager
             // skinpicTimer
             // 
             this.skinpicTimer.Interval = 200;
-            this.skinpicTimer.Tick += new System.EventHandler(this.skinpicTimer_Tick);
             // 
             // btnimgTimer
             // 
@@ -142,11 +123,9 @@ namespace mmpSkinmanager
             // picTimer
             // 
             this.picTimer.Interval = 30;
-            this.picTimer.Tick += new System.EventHandler(this.picTimer_Tick);
             // 
             // volbtnTimer
             // 
-            this.volbtnTimer.Tick += new System.EventHandler(this.volbtnTimer_Tick);
             // 
             // scrolltimer1
             // 
@@ -166,7 +145,6 @@ namespace mmpSkinmanager
             // 
             // frameTimer
             // 
-            this.frameTimer.Tick += new System.EventHandler(this.frameTimer_Tick);
             // 
             // toolStripContainer1
             // 
@@ -233,7 +211,6 @@ namespace mmpSkinmanager
             this.propertyGrid1.Name = "propertyGrid1";
             this.propertyGrid1.Size = new System.Drawing.Size(325, 427);
             this.propertyGrid1.TabIndex = 0;
-            this.propertyGrid1.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propertyGrid1_PropertyValueChanged);
             // 
             // panel2
             // 
@@ -690,13 +667,10 @@ namespace mmpSkinmanager
         private System.Windows.Forms.Timer scrollBarimgTimer2;
         private System.Windows.Forms.Timer frameTimer;
         private System.Windows.Forms.ToolStripContainer toolStripContainer1;
-        private System.Windows.Forms.SplitContainer splitContainer2;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel3;
-        private System.Windows.Forms.PropertyGrid propertyGrid1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.PictureBox iconpicBox;
-        private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton btnExtract;
         private System.Windows.Forms.ToolStripButton btnPackage;
         private System.Windows.Forms.ToolStripButton btnXMLSave;
@@ -704,12 +678,10 @@ namespace mmpSkinmanager
         private System.Windows.Forms.ToolStripDropDownButton btnSkin;
         private System.Windows.Forms.ToolStripMenuItem exAllFSYMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exFSYMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripMenuItem mfMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pfMenuItem;
         private System.Windows.Forms.ToolStripMenuItem eqMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lfMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
         private System.Windows.Forms.ToolStripMenuItem mfsiMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mfuserMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mfuserLoginMenuItem;
@@ -720,13 +692,10 @@ namespace mmpSkinmanager
         private System.Windows.Forms.ToolStripMenuItem pfListMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListPicMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ListSongMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem floatMenuItem;
         private System.Windows.Forms.ToolStripMenuItem iconMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
         private System.Windows.Forms.ToolStripMenuItem lfEditMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lfLrcMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripDropDownButton btnPNGControl;
         private System.Windows.Forms.ToolStripMenuItem picMenuItem;
         private System.Windows.Forms.ToolStripMenuItem statismMenuItem;
@@ -742,11 +711,7 @@ namespace mmpSkinmanager
         private System.Windows.Forms.ToolStripMenuItem scrollfontMenuItem;
         private System.Windows.Forms.ToolStripMenuItem richlrctextMenuItem;
         private System.Windows.Forms.ToolStripMenuItem richtextMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
         private System.Windows.Forms.ToolStripButton btnPrepSkin;
-        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
-        private System.Windows.Forms.ToolStripStatusLabel orgPosition;
-        private System.Windows.Forms.ToolStripStatusLabel newPosition;
         private System.Windows.Forms.ImageList imageList1;
     }
 }

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace mmpSkinmanager
+{
+    public class aboutThisSoftware : Form
+    {
+    }
+}
