@@ -815,6 +815,10 @@ namespace mmpSkinmanager
 			}
 		}
 				
+		private void pictureBox1_DoubleClick(Object sender, EventArgs e)
+		{
+		}
+
 		void pictureBox1_Paint(Object sender, PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;//获得Graphics对象
