@@ -97,6 +97,11 @@ namespace mmpSkinmanager
                         }
                     }
                 }
+                else if (treeView1.SelectedNode.Parent.Name == "fonts") //字体: found by 文件名 in str, as images by 数据
+                {
+                    foreach (XmlElement font in xmlDoc.SelectSingleNode("皮肤文件/字体集").ChildNodes)
+                        if (font.GetAttribute("文件名") == str) xmldocSelect = font;
+                }
                 else
                 {
                     // conName is non-null only after a control has been picked in the preview. Its

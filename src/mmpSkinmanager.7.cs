@@ -1,39 +1,540 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Text;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 
 namespace mmpSkinmanager
 {
     public partial class mmpSkinManager : Form
     {
-        private void 导入图片ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void 移除图片ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void 设为预览图片ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void 设为ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void 导出图片toolStripMenuItem1_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
-        private void 删除ToolStripMenuItem_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
+        private void 导入图片ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            importApic();
+        }
 
-        private void showAllPicList() { throw new NotImplementedException(); }
-        private void showAllFontList() { throw new NotImplementedException(); }
-        private void showAllFontsetList() { throw new NotImplementedException(); }
-        private void showMiniPicList() { throw new NotImplementedException(); }
-        private void showCurrentPicSimu() { throw new NotImplementedException(); }
-        private void showCurrentFontSimu() { throw new NotImplementedException(); }
-        private void showCurrentFontsetSimu() { throw new NotImplementedException(); }
-        private Bitmap Getcurrentimg(string number) { throw new NotImplementedException(); }
-        private bool IsPicture(string file) { throw new NotImplementedException(); }
-        private int ispicListhas(string number) { throw new NotImplementedException(); }
-        private int isfontsetListhas(string id) { throw new NotImplementedException(); }
-        private string getFontsetID() { throw new NotImplementedException(); }
-        private void importApic() { throw new NotImplementedException(); }
-        private void renameThePic(string oldName, string newName) { throw new NotImplementedException(); }
-        private void renameTheFont(string oldName, string newName) { throw new NotImplementedException(); }
-        private void changeTheFontsetID(string oldID, string newID) { throw new NotImplementedException(); }
-        private void changeTheFontsetValue(string oldValue, string newValue) { throw new NotImplementedException(); }
+        private void 移除图片ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (是否删除提示ToolStripMenuItem.Checked == true)
+            {
+                switch (MessageBox.Show("是否从图片库中移除图片？", "提示", MessageBoxButtons.YesNo))
+                {
+                    case DialogResult.Yes: delThePic(); break;
+                    case DialogResult.No: break;
+                    default: break;
+                }
+            }
+            else
+            {
+                delThePic();
+            }
+        }
+
+        /// <summary>
+        /// Removes the selected image as delTheFont removes a font: its picProperty and tree node
+        /// by CurrentIndex, its XML element by 数据 (str), then its file.
+        /// </summary>
+        private void delThePic()
+        {
+            if (Currentfile == null)
+                return;
+            int currentNode = CurrentIndex;//当前选择图片索引
+
+            picListprop.RemoveAt(currentNode);
+            propertyGrid1.SelectedObject = null;
+            pictureBox1.Image = null;
+
+            elemList = xmlDoc.SelectSingleNode("皮肤文件/图片集").ChildNodes;
+            for (int i = 0; i < elemList.Count; i++)
+            {
+                xmlElt = (XmlElement)elemList[i];
+                if (xmlElt.GetAttribute("数据") == str)
+                {
+                    elemList[i].ParentNode.RemoveChild(elemList[i]);    //删除XML节点
+                    treeView1.BeginUpdate();
+                    string data = (string)treeView1.Nodes[0].Nodes[0].Nodes[currentNode].Tag;//获得删除对象的源文件路径
+                    treeView1.Nodes[0].Nodes[0].Nodes.RemoveAt(currentNode);      //删除图片主节点
+                    treeView1.EndUpdate();
+                    File.Delete(data);  //删除该图片源文件
+                    isxmlChanged = true;
+                    break;
+                }
+            }
+        }
+
+        private void 设为预览图片ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            skininfo.Preview = treeView1.SelectedNode.Name;
+            xmlElt = (XmlElement)xmlDoc.SelectSingleNode("皮肤文件/皮肤信息");
+            xmlElt.SetAttribute("预览图片编号", skininfo.Preview);
+            isxmlChanged = true;
+        }
+
+        private void 设为ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            setBgIdForm setBgIdFormId = new setBgIdForm();
+            // Repeats while the dialog reports IsContinue, as setAreaTobtn_Click does, so one image
+            // can become the background of several parts. The image number is the node's Name.
+            while (setBgIdFormId.IsContinue)
+            {
+                if (setBgIdFormId.ShowDialog() == DialogResult.OK)
+                {
+                    if (setBgIdFormId.setBGtext != null)
+                    {
+                        isxmlChanged = true;
+                        if (btnDict.ContainsKey(setBgIdFormId.setBGpropName))
+                        {
+                            xmldocSelect = xmlDoc.SelectSingleNode(setBgIdFormId.setBGtag + "/元件背景");
+                            xmlElt = (XmlElement)xmldocSelect;
+                            xmlElt.SetAttribute("背景图编号", treeView1.SelectedNode.Name);
+                            btnDict[setBgIdFormId.setBGpropName].BgID = treeView1.SelectedNode.Name;
+                        }
+                        else if (bgDict.ContainsKey(setBgIdFormId.setBGpropName))
+                        {
+                            xmldocSelect = xmlDoc.SelectSingleNode(setBgIdFormId.setBGtag);
+                            xmlElt = (XmlElement)xmldocSelect;
+                            xmlElt.SetAttribute("背景图编号", treeView1.SelectedNode.Name);
+                            bgDict[setBgIdFormId.setBGpropName].BgID = treeView1.SelectedNode.Name;
+                        }
+                        else
+                        {
+                            MessageBox.Show(setBgIdFormId.setBGpropName + " 不支持快捷设置,请手工设置.", "提示", MessageBoxButtons.OK);
+                        }
+                    }
+                }
+            }
+        }
+
+        private void 导出图片toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (Currentfile != null)
+            {
+                exportPicDlg.FileName = "";
+                exportPicDlg.Title = "导出图片...";
+                exportPicDlg.Filter = "图像文件 (*.BMP;*.JPG)|*.BMP;*.JPG";
+                if (exportPicDlg.ShowDialog() == DialogResult.OK)
+                {
+                    File.Copy(Currentfile, exportPicDlg.FileName, true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removes the selected library item, picked by the section it sits in.
+        /// </summary>
+        private void 删除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            switch (treeView1.SelectedNode.Parent.Name)
+            {
+                case "images": 移除图片ToolStripMenuItem_Click(sender, e); break;
+                case "fonts": delThisFont(); break;
+                case "fontsets": delThisFontset(); break;
+            }
+        }
+
+        /// <summary>
+        /// Shows every image of the skin in allPicList, a thumbnail and its file name each.
+        /// </summary>
+        private void showAllPicList()
+        {
+            allPicList.Items.Clear();
+            allPicimgList.Images.Clear();
+            for (int i = 0; i < picListprop.Count; i++)
+            {
+                allPicimgList.Images.Add(Getcurrentimg(picListprop[i].Number));
+                allPicList.Items.Add(picListprop[i].Name, i);
+            }
+            allPicList.Visible = true;
+            strToShowFun["showAllPicList"] = showAllPicList;
+            ConNameForMove = "showAllPicList";
+        }
+
+        /// <summary>
+        /// Shows every font file of the skin in allPicList, each named and written in its own typeface.
+        /// </summary>
+        private void showAllFontList()
+        {
+            allPicList.Items.Clear();
+            allPicimgList.Images.Clear();
+            for (int i = 0; i < fontListprop.Count; i++)
+            {
+                ListViewItem item = new ListViewItem(fontListprop[i].Name);
+                item.Font = new Font(getFontFamily(fontListprop[i].Name), 16);
+                allPicList.Items.Add(item);
+            }
+            allPicList.Visible = true;
+            strToShowFun["showAllFontList"] = showAllFontList;
+            ConNameForMove = "showAllFontList";
+        }
+
+        /// <summary>
+        /// The family of a font file in the working folder. The file goes into allFontc, which
+        /// keeps the family alive; a collection of its own tells the family's name.
+        /// </summary>
+        private FontFamily getFontFamily(string fontFile)
+        {
+            string file = Path.Combine(xmlskinpath, fontFile);
+            allFontc.AddFontFile(file);
+            using (PrivateFontCollection fontc = new PrivateFontCollection())
+            {
+                fontc.AddFontFile(file);
+                return new FontFamily(fontc.Families[0].Name, allFontc);
+            }
+        }
+
+        /// <summary>
+        /// Shows each font set's 编号 and value in allPicList.
+        /// </summary>
+        private void showAllFontsetList()
+        {
+            allPicList.Items.Clear();
+            allPicimgList.Images.Clear();
+            for (int i = 0; i < fontsetListprop.Count; i++)
+            {
+                allPicList.Items.Add(fontsetListprop[i].ID + ": " + fontsetListprop[i].fontInfo);
+            }
+            allPicList.Visible = true;
+            strToShowFun["showAllFontsetList"] = showAllFontsetList;
+            ConNameForMove = "showAllFontsetList";
+        }
+
+        /// <summary>
+        /// Shows the mini icon's two pictures, 普通状态图标 and 填充图片, in allPicList.
+        /// </summary>
+        private void showMiniPicList()
+        {
+            allPicList.Items.Clear();
+            allPicimgList.Images.Clear();
+            string[] names = { "普通状态图标", "填充图片" };
+            picframeProperty[] pics = { miniicoNprop, miniicoFprop };
+            for (int i = 0; i < pics.Length; i++)
+            {
+                Bitmap img = Getcurrentimg(pics[i].ID);
+                // A picture number that names no image shows the name alone.
+                if (img != null) allPicimgList.Images.Add(img);
+                allPicList.Items.Add(names[i], img != null ? allPicimgList.Images.Count - 1 : -1);
+            }
+            allPicList.Visible = true;
+            strToShowFun["showMiniPicList"] = showMiniPicList;
+            ConNameForMove = "showMiniPicList";
+        }
+
+        /// <summary>
+        /// Shows the selected image in pictureBox1, fitted as cancelAreaSelect fits it, and makes
+        /// the area tool and the one-image commands usable.
+        /// </summary>
+        private void showCurrentPicSimu()
+        {
+            panelForMove.Controls.Clear();
+            panelForMove.Controls.Add(this.pictureBox1);
+            Currentimg = Getcurrentimg(picListprop[CurrentIndex].Number);
+            pictureBox1.Image = Currentimg;
+            if (Currentimg.Width > pictureBox1.Width || Currentimg.Height > pictureBox1.Height)
+            {
+                pictureBox1.SizeMode = PictureBoxSizeMode.Zoom;
+            }
+            else
+            {
+                pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
+            }
+            picInfoTxt.Text = "尺寸:" + Currentimg.Width.ToString() + " x " + Currentimg.Height.ToString();
+            selectAreabtn.Enabled = true;
+            exporttb.Enabled = true;
+            deltb.Enabled = true;
+            删除ToolStripMenuItem.Enabled = true;
+            导出图片toolStripMenuItem1.Enabled = true;
+            propertyGrid1.SelectedObject = picListprop[CurrentIndex];
+            strToShowFun["showCurrentPicSimu"] = showCurrentPicSimu;
+            ConNameForMove = "showCurrentPicSimu";
+        }
+
+        /// <summary>
+        /// Shows sample text in the selected font and makes exporting and removing it usable.
+        /// </summary>
+        private void showCurrentFontSimu()
+        {
+            panelForMove.Controls.Clear();
+            showFontPic.Dock = DockStyle.Fill;
+            showFontPic.TextAlign = ContentAlignment.MiddleCenter;
+            showFontPic.Font = new Font(getFontFamily(fontListprop[CurrentIndex].Name), 24);
+            showFontPic.Text = fontListprop[CurrentIndex].Name + "\n皮肤编辑器 AaBbCc 0123456789";
+            panelForMove.Controls.Add(showFontPic);
+            toolStripMenuItem11.Enabled = true;
+            deltb.Enabled = true;
+            删除ToolStripMenuItem.Enabled = true;
+            propertyGrid1.SelectedObject = fontListprop[CurrentIndex];
+            strToShowFun["showCurrentFontSimu"] = showCurrentFontSimu;
+            ConNameForMove = "showCurrentFontSimu";
+        }
+
+        /// <summary>
+        /// Shows the selected font set's value and a sample in that font. The value is a font as
+        /// FontConverter writes it, e.g. "宋体, 9pt, style=Bold" (see setFontset).
+        /// </summary>
+        private void showCurrentFontsetSimu()
+        {
+            panelForMove.Controls.Clear();
+            showFontPic.Dock = DockStyle.Fill;
+            showFontPic.TextAlign = ContentAlignment.MiddleCenter;
+            showFontPic.Font = (Font)new FontConverter().ConvertFromInvariantString(fontsetListprop[CurrentIndex].fontInfo);
+            showFontPic.Text = fontsetListprop[CurrentIndex].fontInfo + "\n皮肤编辑器 AaBbCc 0123456789";
+            panelForMove.Controls.Add(showFontPic);
+            deltb.Enabled = true;
+            删除ToolStripMenuItem.Enabled = true;
+            propertyGrid1.SelectedObject = fontsetListprop[CurrentIndex];
+            strToShowFun["showCurrentFontsetSimu"] = showCurrentFontsetSimu;
+            ConNameForMove = "showCurrentFontsetSimu";
+        }
+
+        /// <summary>
+        /// The image with this 编号, read into memory so its file stays free to rename or delete;
+        /// null when no image has it.
+        /// </summary>
+        private Bitmap Getcurrentimg(string number)
+        {
+            int index = ispicListhas(number);
+            if (index < 0) return null;
+            using (Image img = Image.FromFile(Path.Combine(xmlskinpath, picListprop[index].Name)))
+            {
+                return new Bitmap(img);
+            }
+        }
+
+        /// <summary>
+        /// Whether the file is an image the editor shows; the library's other files are fonts.
+        /// </summary>
+        private bool IsPicture(string file)
+        {
+            switch (Path.GetExtension(file).ToLower())
+            {
+                case ".bmp":
+                case ".jpg":
+                case ".jpeg":
+                case ".png":
+                case ".gif":
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// The index of the image that uses this 编号, -1 when none does.
+        /// </summary>
+        private int ispicListhas(string number)
+        {
+            for (int i = 0; i < picListprop.Count; i++)
+            {
+                if (picListprop[i].Number == number) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// The index of the font set that uses this 编号, -1 when none does.
+        /// </summary>
+        private int isfontsetListhas(string id)
+        {
+            for (int i = 0; i < fontsetListprop.Count; i++)
+            {
+                if (fontsetListprop[i].ID == id) return i;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// The smallest number, from 1 up, that no font set uses.
+        /// </summary>
+        private string getFontsetID()
+        {
+            int id = 1;
+            while (isfontsetListhas(id.ToString()) >= 0) id++;
+            return id.ToString();
+        }
+
+        private void importApic()
+        {
+            if (openFile == null)
+                return;
+            if (xmlDoc == null)
+                return;
+            openFileDialog1.FileName = null;
+            openFileDialog1.Title = "导入图片";
+            openFileDialog1.Filter = "图像文件 (*.BMP;*.JPG)|*.BMP;*.JPG";
+
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                importThePic(openFileDialog1.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Adds an image file to the skin as importAfont adds a font: copied into the working
+        /// folder, then its element, picProperty and tree node in step, under the smallest
+        /// number, from 1 up, that no image uses.
+        /// </summary>
+        private void importThePic(string file)
+        {
+            string name = Path.GetFileName(file);//图片名称
+            File.Copy(file, Path.Combine(xmlskinpath, name), true);//复制到等价路径
+            int id = 1;
+            while (ispicListhas(id.ToString()) >= 0) id++;
+            string number = id.ToString();
+
+            XmlNode xmlNode = xmlDoc.SelectSingleNode("皮肤文件/图片集");
+            XmlElement xmlElement = xmlDoc.CreateElement("图片");
+            xmlElement.SetAttribute("格式", "1");
+            xmlElement.SetAttribute("编号", number);
+            xmlElement.SetAttribute("数据", name);
+            xmlNode.AppendChild(xmlElement);
+            picListprop.Add(new picProperty("1", number, name));
+
+            //添加列表框项
+            TreeNode node = new TreeNode();
+            node.Name = number;
+            node.Text = name;
+            node.Tag = Path.Combine(xmlskinpath, name);
+            treeView1.Nodes.Find("images", true)[0].Nodes.Add(node);
+
+            isxmlChanged = true;
+            showAllPicList();
+        }
+
+        /// <summary>
+        /// Renames the selected image's file after the grid's 图片名称 changed; a name already taken
+        /// is refused and the grid value and 数据 go back.
+        /// </summary>
+        private void renameThePic(string oldName, string newName)
+        {
+            string newFile = Path.Combine(xmlskinpath, newName);
+            if (File.Exists(newFile))
+            {
+                MessageBox.Show("该名称已经被使用!请换其他名称.", "提示", MessageBoxButtons.OK);
+                picListprop[CurrentIndex].Name = oldName;
+                xmlElt.SetAttribute("数据", oldName);
+                return;
+            }
+            File.Move(Path.Combine(xmlskinpath, oldName), newFile);
+            renameTheNode(newName, newFile);
+        }
+
+        /// <summary>
+        /// The selected node and the fields read from it follow a renamed file, so the next edit
+        /// still finds its element by name.
+        /// </summary>
+        private void renameTheNode(string newName, string newFile)
+        {
+            treeView1.SelectedNode.Text = newName;
+            treeView1.SelectedNode.Tag = newFile;
+            str = newName;
+            Currentfile = newFile;
+        }
+
+        /// <summary>
+        /// Renames the selected font's file after the grid's 字体文件名 changed; a name already
+        /// taken is refused and the grid value and 文件名 go back.
+        /// </summary>
+        private void renameTheFont(string oldName, string newName)
+        {
+            string newFile = Path.Combine(xmlskinpath, newName);
+            if (File.Exists(newFile))
+            {
+                MessageBox.Show("该名称已经被使用!请换其他名称.", "提示", MessageBoxButtons.OK);
+                fontListprop[CurrentIndex].Name = oldName;
+                xmlElt.SetAttribute("文件名", oldName);
+                return;
+            }
+            File.Move(Path.Combine(xmlskinpath, oldName), newFile);
+            renameTheNode(newName, newFile);
+        }
+
+        /// <summary>
+        /// The font set's element, node and fontsetProperty take the new 编号 (the grid handler has
+        /// already refused one in use).
+        /// </summary>
+        private void changeTheFontsetID(string oldID, string newID)
+        {
+            foreach (XmlElement fontset in xmlDoc.SelectSingleNode("皮肤文件/字体配置集").ChildNodes)
+            {
+                if (fontset.GetAttribute("编号") == oldID) fontset.SetAttribute("编号", newID);
+            }
+            treeView1.Nodes.Find("fontsets", true)[0].Nodes[CurrentIndex].Text = newID;
+            fontsetListprop[CurrentIndex].ID = newID;
+        }
+
+        /// <summary>
+        /// The selected font set's element and fontsetProperty take the new value.
+        /// </summary>
+        private void changeTheFontsetValue(string oldValue, string newValue)
+        {
+            foreach (XmlElement fontset in xmlDoc.SelectSingleNode("皮肤文件/字体配置集").ChildNodes)
+            {
+                if (fontset.GetAttribute("编号") == fontsetListprop[CurrentIndex].ID) fontset.SetAttribute("数据", newValue);
+            }
+            fontsetListprop[CurrentIndex].fontInfo = newValue;
+        }
     }
 
+    /// <summary>
+    /// Asks for a font set's value: a font, its size and style, written as FontConverter writes a
+    /// font. FontsetValue stays null when the dialog is cancelled.
+    /// </summary>
     public class setFontset : Form
     {
         public string FontsetValue;
+        private FontDialog fontDlg = new FontDialog();
+        private Label valueLabel = new Label();
+
+        public setFontset()
+        {
+            Text = "添加字体配置";
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            ClientSize = new Size(380, 140);
+            valueLabel.SetBounds(12, 12, 356, 80);
+            valueLabel.BorderStyle = BorderStyle.FixedSingle;
+            valueLabel.TextAlign = ContentAlignment.MiddleCenter;
+            showFont(fontDlg.Font);
+            Button chooseBtn = new Button();
+            chooseBtn.Text = "字体...";
+            chooseBtn.SetBounds(12, 104, 80, 25);
+            chooseBtn.Click += new EventHandler(chooseBtn_Click);
+            Button okBtn = new Button();
+            okBtn.Text = "确定";
+            okBtn.SetBounds(206, 104, 75, 25);
+            okBtn.Click += new EventHandler(okBtn_Click);
+            Button cancelBtn = new Button();
+            cancelBtn.Text = "取消";
+            cancelBtn.SetBounds(293, 104, 75, 25);
+            cancelBtn.DialogResult = DialogResult.Cancel;
+            AcceptButton = okBtn;
+            CancelButton = cancelBtn;
+            Controls.AddRange(new Control[] { valueLabel, chooseBtn, okBtn, cancelBtn });
+        }
+
+        private void showFont(Font font)
+        {
+            valueLabel.Font = font;
+            valueLabel.Text = new FontConverter().ConvertToInvariantString(font);
+        }
+
+        private void chooseBtn_Click(object sender, EventArgs e)
+        {
+            if (fontDlg.ShowDialog() == DialogResult.OK)
+            {
+                showFont(fontDlg.Font);
+            }
+        }
+
+        private void okBtn_Click(object sender, EventArgs e)
+        {
+            FontsetValue = valueLabel.Text;
+            DialogResult = DialogResult.OK;
+        }
     }
 }
