@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
 using System.IO;
@@ -270,15 +269,20 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
-        /// Shows the selected font set's value and a sample in that font. The value is a font as
-        /// FontConverter writes it, e.g. "宋体, 9pt, style=Bold" (see setFontset).
+        /// Shows the selected font set's value and a sample in that font. The value is
+        /// "font,size,style" with the FontStyle flags as a number (see setFontset), e.g.
+        /// "宋体,9,1" for bold; a value not of that form shows the sample plainly.
         /// </summary>
         private void showCurrentFontsetSimu()
         {
             panelForMove.Controls.Clear();
             showFontPic.Dock = DockStyle.Fill;
             showFontPic.TextAlign = ContentAlignment.MiddleCenter;
-            showFontPic.Font = (Font)new FontConverter().ConvertFromInvariantString(fontsetListprop[CurrentIndex].fontInfo);
+            string[] value = fontsetListprop[CurrentIndex].fontInfo.Split(',');
+            float size;
+            int style;
+            showFontPic.Font = value.Length == 3 && float.TryParse(value[1], out size) && size > 0 && int.TryParse(value[2], out style)
+                ? new Font(value[0], size, (FontStyle)style) : Font;
             showFontPic.Text = fontsetListprop[CurrentIndex].fontInfo + "\n皮肤编辑器 AaBbCc 0123456789";
             panelForMove.Controls.Add(showFontPic);
             deltb.Enabled = true;
@@ -478,8 +482,8 @@ namespace mmpSkinmanager
     }
 
     /// <summary>
-    /// Asks for a font set's value: a font, its size and style, written as FontConverter writes a
-    /// font. FontsetValue stays null when the dialog is cancelled.
+    /// Asks for a font set's value: a font, its size and style, as "font,size,style" with the
+    /// FontStyle flags as a number. FontsetValue stays null when the dialog is cancelled.
     /// </summary>
     public class setFontset : Form
     {
@@ -520,7 +524,7 @@ namespace mmpSkinmanager
         private void showFont(Font font)
         {
             valueLabel.Font = font;
-            valueLabel.Text = new FontConverter().ConvertToInvariantString(font);
+            valueLabel.Text = font.Name + "," + font.Size + "," + (int)font.Style;
         }
 
         private void chooseBtn_Click(object sender, EventArgs e)
