@@ -33,6 +33,14 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
+        /// 自定义属性 (three strings are category, name and description, as every such use gives them)
+        /// </summary>
+        public MyControlAttibute(string Category, string Name, string Description)
+            : this(Category, Name, Description, "")
+        {
+        }
+
+        /// <summary>
         /// 自定义属性
         /// </summary>
         /// <param name="Name">名称</param>

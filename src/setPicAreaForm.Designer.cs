@@ -1796,7 +1796,7 @@ namespace mmpSkinmanager
         private System.Windows.Forms.ToolStripStatusLabel firstChildCP;
         private System.Windows.Forms.ToolStripStatusLabel secondChildCP;
         private System.Windows.Forms.ToolStripStatusLabel thirdChildCP;
-        private System.Windows.Forms.TreeView settreeView;
+        internal System.Windows.Forms.TreeView settreeView;
         private System.Windows.Forms.Button ctubutton;
     }
 }
