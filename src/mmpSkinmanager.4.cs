@@ -10,6 +10,111 @@ namespace mmpSkinmanager
 {
 	public partial class mmpSkinManager : System.Windows.Forms.Form
 	{
+		private void 背景ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[0];
+		}
+
+		private void toolStripMenuItem13_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[1];
+		}
+
+		private void 标题框ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[2];
+		}
+
+		private void 信息框ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[3];
+		}
+
+		private void 关闭按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[4];
+		}
+
+		private void 最小化按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[5];
+		}
+
+		private void 迷你按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[6];
+		}
+
+		private void 播放按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[8];
+		}
+
+		private void 暂停按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[9];
+		}
+
+		private void 停止按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[10];
+		}
+
+		private void 上一按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[11];
+		}
+
+		private void 下一按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[12];
+		}
+
+		private void 播放列表按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[13];
+		}
+
+		private void 均衡器按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[14];
+		}
+
+		private void 歌词列表按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[15];
+		}
+
+		private void 进度条ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[17];
+		}
+
+		private void 音量条ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3].Nodes[18];
+		}
+
+		private void 关闭按钮ToolStripMenuItem1_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+4].Nodes[3];
+		}
+
+		private void 列表按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+4].Nodes[4];
+		}
+
+		private void 添加按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+4].Nodes[5];
+		}
+
+		private void 删除按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+4].Nodes[6];
+		}
+
 		private void 修改按钮ToolStripMenuItem_Click(Object sender, EventArgs e)
 		{
 			// These shortcuts select fixed positions in the tree under the node at menuIndex plus
@@ -244,6 +349,43 @@ namespace mmpSkinmanager
 			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+8].Nodes[2];
 		}
 
+		private void mfMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+3];
+		}
+
+		private void pfMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+4];
+		}
+
+		private void eqMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+5];
+		}
+
+		private void lfMenuItem_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0].Nodes[menuIndex+6];
+		}
+
+		private void btnPrepSkin_Click(Object sender, EventArgs e)
+		{
+			treeView1.SelectedNode=treeView1.Nodes[0];
+		}
+
+		private void 退出ToolStripMenuItem_Click(Object sender, EventArgs e)
+		{
+			// Closing goes through FormClosing and FormClosed, so a changed skin is offered for
+			// saving and the working folder is removed.
+			this.Close();
+		}
+
+		private void btnFileManager_Click(Object sender, EventArgs e)
+		{
+			System.Diagnostics.Process.Start(xmlskinpath);
+		}
+
 		private void 菜单栏ToolStripMenuItem_Click(Object sender, EventArgs e)
 		{
 			if(菜单栏ToolStripMenuItem.Checked==true)
@@ -325,6 +467,25 @@ namespace mmpSkinmanager
 		{
 			aboutThisSoftware About=new aboutThisSoftware();
 			About.ShowDialog();
+		}
+
+		private void treeView1_NodeMouseClick(Object sender, TreeNodeMouseClickEventArgs e)
+		{
+			if(e.Button!=MouseButtons.Right||e.Node.Level==0)
+				return;
+			// A right click selects the node first, since the menu commands act on the selected
+			// item. A library node (Name images, fonts or fontsets) gets its library's menu and
+			// each of its children the menu for one item; other nodes have none.
+			treeView1.SelectedNode=e.Node;
+			switch(e.Node.Level==1?e.Node.Name:e.Node.Parent.Name+"/")
+			{
+				case "images":rightM4ImgKu.Show(treeView1,e.Location);break;
+				case "images/":rightMenu4Img.Show(treeView1,e.Location);break;
+				case "fonts":rightM4FontKu.Show(treeView1,e.Location);break;
+				case "fonts/":rightMenu4Font.Show(treeView1,e.Location);break;
+				case "fontsets":rightM4FontsetKu.Show(treeView1,e.Location);break;
+				case "fontsets/":rightM4Fontset.Show(treeView1,e.Location);break;
+			}
 		}
 
 		private void 导入图片ToolStripMenuItem3_Click(Object sender, EventArgs e)
@@ -817,6 +978,12 @@ namespace mmpSkinmanager
 				
 		private void pictureBox1_DoubleClick(Object sender, EventArgs e)
 		{
+			// On a shown picture the area tool starts, as checking selectAreabtn does.
+			if(pictureBox1.Image!=null&&selectAreabtn.Enabled==true&&selectAreabtn.Checked==false)
+			{
+				selectAreabtn.Checked=true;
+				selectAreabtn_Click(selectAreabtn,e);
+			}
 		}
 
 		void pictureBox1_Paint(Object sender, PaintEventArgs e)
