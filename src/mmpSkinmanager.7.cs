@@ -151,7 +151,8 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
-        /// Shows every font file of the skin in allPicList, each named and written in its own typeface.
+        /// Shows every font file of the skin in allPicList: its name, and a sample in its typeface as
+        /// the thumbnail.
         /// </summary>
         private void showAllFontList()
         {
@@ -159,9 +160,13 @@ namespace mmpSkinmanager
             allPicimgList.Images.Clear();
             for (int i = 0; i < fontListprop.Count; i++)
             {
-                ListViewItem item = new ListViewItem(fontListprop[i].Name);
-                item.Font = new Font(getFontFamily(fontListprop[i].Name), 16);
-                allPicList.Items.Add(item);
+                Bitmap sample = new Bitmap(64, 64);
+                using (Graphics g = Graphics.FromImage(sample))
+                {
+                    g.DrawString("Aa字", getFontOfFile(fontListprop[i].Name, 20), Brushes.Black, 2, 16);
+                }
+                allPicimgList.Images.Add(sample);
+                allPicList.Items.Add(fontListprop[i].Name, i);
             }
             allPicList.Visible = true;
             strToShowFun["showAllFontList"] = showAllFontList;
@@ -169,18 +174,23 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
-        /// The family of a font file in the working folder. The file goes into allFontc, which
-        /// keeps the family alive; a collection of its own tells the family's name.
+        /// A font of the typeface in a font file of the working folder. The file goes into allFontc,
+        /// which keeps the family alive; a collection of its own tells the family's name. A font
+        /// installed under that name is used as it is, since libgdiplus (Mono) draws no glyph of a
+        /// private font.
         /// </summary>
-        private FontFamily getFontFamily(string fontFile)
+        private Font getFontOfFile(string fontFile, float size)
         {
             string file = Path.Combine(xmlskinpath, fontFile);
             allFontc.AddFontFile(file);
+            string name;
             using (PrivateFontCollection fontc = new PrivateFontCollection())
             {
                 fontc.AddFontFile(file);
-                return new FontFamily(fontc.Families[0].Name, allFontc);
+                name = fontc.Families[0].Name;
             }
+            Font font = new Font(name, size);
+            return font.Name == name ? font : new Font(new FontFamily(name, allFontc), size);
         }
 
         /// <summary>
@@ -257,7 +267,7 @@ namespace mmpSkinmanager
             panelForMove.Controls.Clear();
             showFontPic.Dock = DockStyle.Fill;
             showFontPic.TextAlign = ContentAlignment.MiddleCenter;
-            showFontPic.Font = new Font(getFontFamily(fontListprop[CurrentIndex].Name), 24);
+            showFontPic.Font = getFontOfFile(fontListprop[CurrentIndex].Name, 24);
             showFontPic.Text = fontListprop[CurrentIndex].Name + "\n皮肤编辑器 AaBbCc 0123456789";
             panelForMove.Controls.Add(showFontPic);
             toolStripMenuItem11.Enabled = true;
@@ -412,28 +422,7 @@ namespace mmpSkinmanager
         /// </summary>
         private void renameThePic(string oldName, string newName)
         {
-            string newFile = Path.Combine(xmlskinpath, newName);
-            if (File.Exists(newFile))
-            {
-                MessageBox.Show("该名称已经被使用!请换其他名称.", "提示", MessageBoxButtons.OK);
-                picListprop[CurrentIndex].Name = oldName;
-                xmlElt.SetAttribute("数据", oldName);
-                return;
-            }
-            File.Move(Path.Combine(xmlskinpath, oldName), newFile);
-            renameTheNode(newName, newFile);
-        }
-
-        /// <summary>
-        /// The selected node and the fields read from it follow a renamed file, so the next edit
-        /// still finds its element by name.
-        /// </summary>
-        private void renameTheNode(string newName, string newFile)
-        {
-            treeView1.SelectedNode.Text = newName;
-            treeView1.SelectedNode.Tag = newFile;
-            str = newName;
-            Currentfile = newFile;
+            if (!renameTheFile(newName, "数据")) picListprop[CurrentIndex].Name = treeView1.SelectedNode.Text;
         }
 
         /// <summary>
@@ -442,29 +431,45 @@ namespace mmpSkinmanager
         /// </summary>
         private void renameTheFont(string oldName, string newName)
         {
+            if (!renameTheFile(newName, "文件名")) fontListprop[CurrentIndex].Name = treeView1.SelectedNode.Text;
+        }
+
+        /// <summary>
+        /// Renames the file of the selected node, which with str follows it, so the next edit still
+        /// finds the element (xmlElt, whose name attribute the grid handler has set) by name. The old
+        /// name is the node's, not the grid's old value: Mono's PropertyGrid gives the new value as
+        /// the old one. False, with the attribute back at the old name, when the name is taken.
+        /// </summary>
+        private bool renameTheFile(string newName, string attribute)
+        {
             string newFile = Path.Combine(xmlskinpath, newName);
             if (File.Exists(newFile))
             {
                 MessageBox.Show("该名称已经被使用!请换其他名称.", "提示", MessageBoxButtons.OK);
-                fontListprop[CurrentIndex].Name = oldName;
-                xmlElt.SetAttribute("文件名", oldName);
-                return;
+                xmlElt.SetAttribute(attribute, treeView1.SelectedNode.Text);
+                return false;
             }
-            File.Move(Path.Combine(xmlskinpath, oldName), newFile);
-            renameTheNode(newName, newFile);
+            File.Move((string)treeView1.SelectedNode.Tag, newFile);
+            treeView1.SelectedNode.Text = newName;
+            treeView1.SelectedNode.Tag = newFile;
+            str = newName;
+            Currentfile = newFile;
+            return true;
         }
 
         /// <summary>
         /// The font set's element, node and fontsetProperty take the new 编号 (the grid handler has
-        /// already refused one in use).
+        /// already refused one in use). The element is found by the node's 编号, as renameTheFile
+        /// finds the old name.
         /// </summary>
         private void changeTheFontsetID(string oldID, string newID)
         {
+            TreeNode node = treeView1.Nodes.Find("fontsets", true)[0].Nodes[CurrentIndex];
             foreach (XmlElement fontset in xmlDoc.SelectSingleNode("皮肤文件/字体配置集").ChildNodes)
             {
-                if (fontset.GetAttribute("编号") == oldID) fontset.SetAttribute("编号", newID);
+                if (fontset.GetAttribute("编号") == node.Text) fontset.SetAttribute("编号", newID);
             }
-            treeView1.Nodes.Find("fontsets", true)[0].Nodes[CurrentIndex].Text = newID;
+            node.Text = newID;
             fontsetListprop[CurrentIndex].ID = newID;
         }
 
@@ -523,7 +528,8 @@ namespace mmpSkinmanager
 
         private void showFont(Font font)
         {
-            valueLabel.Font = font;
+            // A copy: the font dialog disposes the fonts it gives once another is chosen.
+            valueLabel.Font = (Font)font.Clone();
             valueLabel.Text = font.Name + "," + font.Size + "," + (int)font.Style;
         }
 
