@@ -273,7 +273,6 @@ namespace mmpSkinmanager
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
             this.splitContainer1.SuspendLayout();
-            this.panelForMove.SuspendLayout();
             this.drawToolsControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.rightMenu4Img.SuspendLayout();
@@ -403,7 +402,6 @@ namespace mmpSkinmanager
             // 
             // panelForMove
             // 
-            this.panelForMove.Controls.Add(this.drawToolsControl);
             this.panelForMove.Location = new System.Drawing.Point(0, 0);
             this.panelForMove.Name = "panelForMove";
             this.panelForMove.Size = new System.Drawing.Size(385, 546);
@@ -457,6 +455,7 @@ namespace mmpSkinmanager
             // 
             // pictureBox1
             // 
+            this.pictureBox1.Controls.Add(this.drawToolsControl);
             this.pictureBox1.Location = new System.Drawing.Point(0, 0);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(385, 546);
@@ -519,6 +518,8 @@ namespace mmpSkinmanager
             this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
             this.toolStrip1.ImageScalingSize = new System.Drawing.Size(20, 20);
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.showMenutb,
+            this.toolStripSeparator17,
             this.btnExtract,
             this.btnPackage,
             this.btnXMLSave,
@@ -544,14 +545,24 @@ namespace mmpSkinmanager
             this.zoomInbtn,
             this.noZoombtn,
             this.zoomOutbtn,
-            this.toolStripSeparator17,
-            this.showMenutb,
             this.btnPrepSkin});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(563, 27);
             this.toolStrip1.Stretch = true;
             this.toolStrip1.TabIndex = 1;
+            // 
+            // showMenutb
+            // 
+            this.showMenutb.Name = "showMenutb";
+            this.showMenutb.Size = new System.Drawing.Size(75, 24);
+            this.showMenutb.Text = "显示菜单栏";
+            this.showMenutb.Click += new System.EventHandler(this.showMenutb_Click);
+            // 
+            // toolStripSeparator17
+            // 
+            this.toolStripSeparator17.Name = "toolStripSeparator17";
+            this.toolStripSeparator17.Size = new System.Drawing.Size(6, 27);
             // 
             // btnExtract
             // 
@@ -1034,18 +1045,6 @@ namespace mmpSkinmanager
             this.zoomOutbtn.Size = new System.Drawing.Size(39, 24);
             this.zoomOutbtn.Text = "缩小";
             this.zoomOutbtn.Click += new System.EventHandler(this.zoomOutbtn_Click);
-            // 
-            // toolStripSeparator17
-            // 
-            this.toolStripSeparator17.Name = "toolStripSeparator17";
-            this.toolStripSeparator17.Size = new System.Drawing.Size(6, 27);
-            // 
-            // showMenutb
-            // 
-            this.showMenutb.Name = "showMenutb";
-            this.showMenutb.Size = new System.Drawing.Size(75, 24);
-            this.showMenutb.Text = "显示菜单栏";
-            this.showMenutb.Click += new System.EventHandler(this.showMenutb_Click);
             // 
             // selectStatusLabel
             // 
@@ -2168,8 +2167,6 @@ namespace mmpSkinmanager
             this.splitContainer1.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).EndInit();
             this.splitContainer1.ResumeLayout(false);
-            this.panelForMove.ResumeLayout(false);
-            this.panelForMove.PerformLayout();
             this.drawToolsControl.ResumeLayout(false);
             this.drawToolsControl.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
