@@ -30,7 +30,8 @@ namespace mmpSkinmanager.Tests
                 Assert.Same(Priv.Get<SplitContainer>(form, "splitContainer1").Panel1, Priv.Get<TreeView>(form, "treeView1").Parent);
                 Assert.Same(Priv.Get<SplitContainer>(form, "splitContainer2").Panel1, Priv.Get<Panel>(form, "panelForMove").Parent);
                 Assert.Equal(2, Priv.Get<ImageList>(form, "imageList1").Images.Count);
-                form.Close();
+                Priv.Get<ToolStripMenuItem>(form, "退出ToolStripMenuItem").PerformClick();
+                Assert.True(form.IsDisposed);
             }
         }
 
