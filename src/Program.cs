@@ -218,6 +218,7 @@ namespace mmpSkinmanager
 			InitializeComponent();
 			this.propertyGrid1.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.PropertyGrid1_PropertyValueChanged);
 			this.pictureBox1.DoubleClick += new EventHandler(this.pictureBox1_DoubleClick);
+			strToShowFun["skininfo"] = showSkinInfoImg;
 			// Closing first asks whether to save, and may cancel the close. Directory cleanup is
 			// wired to FormClosed, so it runs only after a close is allowed to go through.
 			this.FormClosing += new FormClosingEventHandler(this.Ask_For_Save);
