@@ -6,17 +6,6 @@ namespace mmpSkinmanager.Tests
 {
     public class MainWindowTests
     {
-        /// <summary>
-        /// Runs a click that selects a window part. What the selection then shows belongs to the
-        /// previews, whose stubs throw NotImplementedException until that issue lands: only that
-        /// is let through.
-        /// </summary>
-        static void Select(Action click)
-        {
-            Exception e = Record.Exception(click);
-            if (e != null && !(e is NotImplementedException)) throw e;
-        }
-
         [Fact]
         public void WindowOpensWithMenuToolbarTreeWorkAreaGridAndStatusBar()
         {
@@ -41,11 +30,11 @@ namespace mmpSkinmanager.Tests
             using (mmpSkinManager form = SampleSkin.Open())
             {
                 TreeView tree = Priv.Get<TreeView>(form, "treeView1");
-                Select(Priv.Get<ToolStripMenuItem>(form, "关闭按钮ToolStripMenuItem").PerformClick);
+                Priv.Get<ToolStripMenuItem>(form, "关闭按钮ToolStripMenuItem").PerformClick();
                 Assert.Equal("皮肤项目\\播放器主界面\\关闭按钮", tree.SelectedNode.FullPath);
-                Select(Priv.Get<ToolStripMenuItem>(form, "删除按钮ToolStripMenuItem").PerformClick);
+                Priv.Get<ToolStripMenuItem>(form, "删除按钮ToolStripMenuItem").PerformClick();
                 Assert.Equal("皮肤项目\\播放歌曲列表界面\\删除按钮", tree.SelectedNode.FullPath);
-                Select(Priv.Get<ToolStripButton>(form, "btnPrepSkin").PerformClick);
+                Priv.Get<ToolStripButton>(form, "btnPrepSkin").PerformClick();
                 Assert.Same(tree.Nodes[0], tree.SelectedNode);
             }
         }
