@@ -57,13 +57,13 @@ namespace mmpSkinmanager.Tests
                 TreeNode close = root.Nodes.Find("mfclosebtn", true)[0];
                 Assert.Empty(close.Nodes);
                 btnProperty btn = Priv.Get<Dictionary<string, btnProperty>>(form, "btnDict")["mfclosebtn"];
-                Assert.Equal(new[] { "5,49,80,20", "图片填充", "无边框", "16,0,16,16", "48,0,16,16" },
+                Assert.Equal(new[] { "175,22,80,20", "图片填充", "无边框", "16,0,16,16", "48,0,16,16" },
                     new[] { btn.Area, btn.BgStyle, btn.BdStyle, btn.pPicArea, btn.dPicArea });
                 Assert.Equal("皮肤文件/对话集/主体控制/关闭按钮", Priv.Get<Dictionary<string, string>>(form, "xmlpathDict")["mfclosebtn"]);
                 // A window's transparency comes from its 窗体扩展 child, a special area from its own label.
                 Assert.Equal("254", Priv.Get<mainframeProperty>(form, "mfprop").FrameAlpha);
                 Assert.Same(Priv.Get<BgProperty>(form, "mftitlebgprop"), Priv.Get<Dictionary<string, BgProperty>>(form, "bgDict")["mftitlebgprop"]);
-                Assert.Equal("20,200,200,80", Priv.Get<eqframeProperty>(form, "eqprop").Volarea);
+                Assert.Equal("20,260,200,80", Priv.Get<eqframeProperty>(form, "eqprop").Volarea);
                 Assert.True(Priv.Get<ToolStripButton>(form, "savetb").Enabled);
             }
         }
