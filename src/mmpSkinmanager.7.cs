@@ -278,11 +278,7 @@ namespace mmpSkinmanager
             panelForMove.Controls.Clear();
             showFontPic.Dock = DockStyle.Fill;
             showFontPic.TextAlign = ContentAlignment.MiddleCenter;
-            string[] value = fontsetListprop[CurrentIndex].fontInfo.Split(',');
-            float size;
-            int style;
-            showFontPic.Font = value.Length == 3 && float.TryParse(value[1], out size) && size > 0 && int.TryParse(value[2], out style)
-                ? new Font(value[0], size, (FontStyle)style) : Font;
+            showFontPic.Font = getFont(fontsetListprop[CurrentIndex].ID);
             showFontPic.Text = fontsetListprop[CurrentIndex].fontInfo + "\n皮肤编辑器 AaBbCc 0123456789";
             panelForMove.Controls.Add(showFontPic);
             deltb.Enabled = true;

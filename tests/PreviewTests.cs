@@ -10,14 +10,12 @@ namespace mmpSkinmanager.Tests
 {
     public class PreviewTests
     {
-        /// <summary>Selects the node of this name as a click in the tree does.</summary>
+        /// <summary>Selects the node of this name in the tree, which shows its preview.</summary>
         static TreeNode Select(mmpSkinManager form, string name)
         {
             TreeView tree = Priv.Get<TreeView>(form, "treeView1");
-            TreeNode node = tree.Nodes.Find(name, true)[0];
-            tree.SelectedNode = node;
-            Priv.Call(form, "treeView1_AfterSelect", tree, new TreeViewEventArgs(node));
-            return node;
+            tree.SelectedNode = tree.Nodes.Find(name, true)[0];
+            return tree.SelectedNode;
         }
 
         static Control Find(mmpSkinManager form, string name)
@@ -50,90 +48,98 @@ namespace mmpSkinmanager.Tests
         [Fact]
         public void TheMainWindowShowsEachPartAtItsAreaUnderItsKey()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            TreeNode main = Select(form, "mfprop");
-            XmlDocument xml = Priv.Get<XmlDocument>(form, "xmlDoc");
-            Control win = Find(form, "mfprop");
-            Assert.Equal(Area(XmlArea(form, (string)main.Tag)), win.Bounds);
-            int parts = 0;
-            foreach (TreeNode node in main.Nodes)
+            using (mmpSkinManager form = SampleSkin.Open())
             {
-                string area = ((XmlElement)xml.SelectSingleNode((string)node.Tag)).GetAttribute("元件区域");
-                if (area == "") continue;
-                Control part = win.Controls.Find(node.Name, false)[0];
-                Assert.Equal(Area(area), part.Bounds);
-                parts++;
+                TreeNode main = Select(form, "mfprop");
+                XmlDocument xml = Priv.Get<XmlDocument>(form, "xmlDoc");
+                Control win = Find(form, "mfprop");
+                Assert.Equal(Area(XmlArea(form, (string)main.Tag)), win.Bounds);
+                int parts = 0;
+                foreach (TreeNode node in main.Nodes)
+                {
+                    string area = ((XmlElement)xml.SelectSingleNode((string)node.Tag)).GetAttribute("元件区域");
+                    if (area == "") continue;
+                    Control part = win.Controls.Find(node.Name, false)[0];
+                    Assert.Equal(Area(area), part.Bounds);
+                    parts++;
+                }
+                Assert.Equal(19, parts);
+                // A panel holds its own parts, and a frame made of sub-areas one control for each.
+                Assert.Equal(Area(XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框")), Find(form, "mfsiCTprop").Bounds);
+                Control user = Find(form, "mfuserprop");
+                XmlElement login = (XmlElement)xml.SelectSingleNode("皮肤文件/对话集/主体控制/用户面板/登录框框");
+                Assert.Equal(Area(login.GetAttribute("账号区域")), user.Controls.Find("mfuserloginpropA", false)[0].Bounds);
+                Assert.Equal(Area(login.GetAttribute("密码区域")), user.Controls.Find("mfuserloginpropP", false)[0].Bounds);
             }
-            Assert.Equal(19, parts);
-            // A panel holds its own parts, and a frame made of sub-areas one control for each.
-            Assert.Equal(Area(XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框")), Find(form, "mfsiCTprop").Bounds);
-            Control user = Find(form, "mfuserprop");
-            XmlElement login = (XmlElement)xml.SelectSingleNode("皮肤文件/对话集/主体控制/用户面板/登录框框");
-            Assert.Equal(Area(login.GetAttribute("账号区域")), user.Controls.Find("mfuserloginpropA", false)[0].Bounds);
-            Assert.Equal(Area(login.GetAttribute("密码区域")), user.Controls.Find("mfuserloginpropP", false)[0].Bounds);
         }
 
         [Fact]
         public void DraggingAPartWritesItsNewAreaToItsObjectAndItsElement()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            Select(form, "mfprop");
-            Control button = Find(form, "mfclosebtn");
-            Rectangle before = button.Bounds;
-            Raise(button, "OnClick", EventArgs.Empty);
-            Raise(button, "OnMouseDown", Mouse(10, 5));
-            Raise(button, "OnMouseMove", Mouse(13, 9));
-            Raise(button, "OnMouseUp", Mouse(13, 9));
-            string moved = (before.X + 3) + "," + (before.Y + 4) + "," + before.Width + "," + before.Height;
-            btnProperty prop = Priv.Get<System.Collections.Generic.Dictionary<string, btnProperty>>(form, "btnDict")["mfclosebtn"];
-            Assert.Equal(moved, prop.Area);
-            Assert.Equal(moved, XmlArea(form, "皮肤文件/对话集/主体控制/关闭按钮"));
-            Assert.Same(prop, Priv.Get<PropertyGrid>(form, "propertyGrid1").SelectedObject);
+            using (mmpSkinManager form = SampleSkin.Open())
+            {
+                Select(form, "mfprop");
+                Control button = Find(form, "mfclosebtn");
+                Rectangle before = button.Bounds;
+                Raise(button, "OnClick", EventArgs.Empty);
+                Raise(button, "OnMouseDown", Mouse(10, 5));
+                Raise(button, "OnMouseMove", Mouse(13, 9));
+                Raise(button, "OnMouseUp", Mouse(13, 9));
+                string moved = (before.X + 3) + "," + (before.Y + 4) + "," + before.Width + "," + before.Height;
+                btnProperty prop = Priv.Get<System.Collections.Generic.Dictionary<string, btnProperty>>(form, "btnDict")["mfclosebtn"];
+                Assert.Equal(moved, prop.Area);
+                Assert.Equal(moved, XmlArea(form, "皮肤文件/对话集/主体控制/关闭按钮"));
+                Assert.Same(prop, Priv.Get<PropertyGrid>(form, "propertyGrid1").SelectedObject);
+            }
         }
 
         [Fact]
         public void AHandleResizesAPartAndAnArrowKeyMovesItOnePixel()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            Select(form, "mfsiprop");
-            Control time = Find(form, "mfsiCTprop");
-            Rectangle before = time.Bounds;
-            Raise(time, "OnClick", EventArgs.Empty);
-            Label corner = Priv.Get<Label[]>(form, "lbl")[4];
-            Raise(corner, "OnMouseDown", Mouse(0, 0));
-            Raise(corner, "OnMouseMove", Mouse(7, 6));
-            Raise(corner, "OnMouseUp", Mouse(7, 6));
-            string resized = before.X + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6);
-            Assert.Equal(resized, XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
+            using (mmpSkinManager form = SampleSkin.Open())
+            {
+                Select(form, "mfsiprop");
+                Control time = Find(form, "mfsiCTprop");
+                Rectangle before = time.Bounds;
+                Raise(time, "OnClick", EventArgs.Empty);
+                Label corner = Priv.Get<Label[]>(form, "lbl")[4];
+                Raise(corner, "OnMouseDown", Mouse(0, 0));
+                Raise(corner, "OnMouseMove", Mouse(7, 6));
+                Raise(corner, "OnMouseUp", Mouse(7, 6));
+                string resized = before.X + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6);
+                Assert.Equal(resized, XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
 
-            Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Left));
-            Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Down));
-            Assert.Equal(new Point(before.X - 1, before.Y + 1), time.Location);
-            // The nudge is written with the next release.
-            Raise(time, "OnMouseDown", Mouse(1, 1));
-            Raise(time, "OnMouseUp", Mouse(1, 1));
-            Assert.Equal((before.X - 1) + "," + (before.Y + 1) + "," + (before.Width + 7) + "," + (before.Height + 6),
-                XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
+                Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Left));
+                Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Down));
+                Assert.Equal(new Point(before.X - 1, before.Y + 1), time.Location);
+                // The nudge is written with the next release.
+                Raise(time, "OnMouseDown", Mouse(1, 1));
+                Raise(time, "OnMouseUp", Mouse(1, 1));
+                Assert.Equal((before.X - 1) + "," + (before.Y + 1) + "," + (before.Width + 7) + "," + (before.Height + 6),
+                    XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
+            }
         }
 
         [Fact]
         public void AGridEditOfAnAreaRedrawsThePartAtItsNewPlace()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            Select(form, "mfprop");
-            Control button = Find(form, "mfclosebtn");
-            Raise(button, "OnClick", EventArgs.Empty);
-            Raise(button, "OnMouseDown", Mouse(1, 1));
-            Raise(button, "OnMouseUp", Mouse(1, 1));
-            PropertyGrid grid = Priv.Get<PropertyGrid>(form, "propertyGrid1");
-            GridItem item = grid.SelectedGridItem;
-            while (item.Parent != null) item = item.Parent;
-            item = FindItem(item, "元件区域");
-            string old = (string)item.Value;
-            item.PropertyDescriptor.SetValue(grid.SelectedObject, "30,40,50,25");
-            Priv.Call(form, "PropertyGrid1_PropertyValueChanged", grid, new PropertyValueChangedEventArgs(item, old));
-            Assert.Equal("30,40,50,25", XmlArea(form, "皮肤文件/对话集/主体控制/关闭按钮"));
-            Assert.Equal(new Rectangle(30, 40, 50, 25), Find(form, "mfclosebtn").Bounds);
+            using (mmpSkinManager form = SampleSkin.Open())
+            {
+                Select(form, "mfprop");
+                Control button = Find(form, "mfclosebtn");
+                Raise(button, "OnClick", EventArgs.Empty);
+                Raise(button, "OnMouseDown", Mouse(1, 1));
+                Raise(button, "OnMouseUp", Mouse(1, 1));
+                PropertyGrid grid = Priv.Get<PropertyGrid>(form, "propertyGrid1");
+                GridItem item = grid.SelectedGridItem;
+                while (item.Parent != null) item = item.Parent;
+                item = FindItem(item, "元件区域");
+                string old = (string)item.Value;
+                item.PropertyDescriptor.SetValue(grid.SelectedObject, "30,40,50,25");
+                Priv.Call(form, "PropertyGrid1_PropertyValueChanged", grid, new PropertyValueChangedEventArgs(item, old));
+                Assert.Equal("30,40,50,25", XmlArea(form, "皮肤文件/对话集/主体控制/关闭按钮"));
+                Assert.Equal(new Rectangle(30, 40, 50, 25), Find(form, "mfclosebtn").Bounds);
+            }
         }
 
         static GridItem FindItem(GridItem item, string label)
@@ -150,39 +156,43 @@ namespace mmpSkinmanager.Tests
         [Fact]
         public void AButtonsFourLooksComeFromItsBackgroundAndItsThreePictures()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            Select(form, "mfclosebtn");
-            Bitmap pics = new Bitmap(Path.Combine(SampleSkin.Folder, "按钮.bmp"));
-            string[] looks = { "btnNPic", "btnPPic", "btnHPic", "btnDPic" };
-            for (int i = 0; i < looks.Length; i++)
+            using (mmpSkinManager form = SampleSkin.Open())
             {
-                PictureBox look = Priv.Get<PictureBox>(form, looks[i]);
-                Assert.Same(Priv.Get<Panel>(form, "panelForMove"), look.Parent);
-                Assert.Equal(new Size(80, 20), look.Image.Size);
-                // The sample's 16x16 pictures sit side by side in 按钮.bmp, each stretched over the button.
-                Assert.Equal(pics.GetPixel(16 * i + 8, 8).ToArgb(), ((Bitmap)look.Image).GetPixel(40, 10).ToArgb());
+                Select(form, "mfclosebtn");
+                Bitmap pics = new Bitmap(Path.Combine(SampleSkin.Folder, "按钮.bmp"));
+                string[] looks = { "btnNPic", "btnPPic", "btnHPic", "btnDPic" };
+                for (int i = 0; i < looks.Length; i++)
+                {
+                    PictureBox look = Priv.Get<PictureBox>(form, looks[i]);
+                    Assert.Same(Priv.Get<Panel>(form, "panelForMove"), look.Parent);
+                    Assert.Equal(new Size(80, 20), look.Image.Size);
+                    // The sample's 16x16 pictures sit side by side in 按钮.bmp, each stretched over the button.
+                    Assert.Equal(pics.GetPixel(16 * i + 8, 8).ToArgb(), ((Bitmap)look.Image).GetPixel(40, 10).ToArgb());
+                }
             }
         }
 
         [Fact]
         public void MissingAndMalformedValuesDrawThePartPlainly()
         {
-            mmpSkinManager form = SampleSkin.Open();
-            staticframeProperty title = Priv.Get<staticframeProperty>(form, "mftitleprop");
-            title.Area = "185,25,80";
-            title.FontColor = "ARGB(300,0,0,0)";
-            title.FontID = "99";
-            BgProperty bg = Priv.Get<BgProperty>(form, "mftitlebgprop");
-            bg.BgStyle = "图片填充";
-            bg.BgID = "99";
-            BdProperty bd = Priv.Get<BdProperty>(form, "mftitlebdprop");
-            bd.LineWid = "x";
-            bd.LineColor = null;
-            Priv.Get<BgProperty>(form, "mfbgprop").BgArea = "0,0,abc";
-            Select(form, "mfprop");
-            Assert.Equal(new Rectangle(0, 0, 20, 20), Find(form, "mftitleprop").Bounds);
-            Select(form, "mftitlebgprop");
-            Select(form, "mftitleprop");
+            using (mmpSkinManager form = SampleSkin.Open())
+            {
+                staticframeProperty title = Priv.Get<staticframeProperty>(form, "mftitleprop");
+                title.Area = "185,25,80";
+                title.FontColor = "ARGB(300,0,0,0)";
+                title.FontID = "99";
+                BgProperty bg = Priv.Get<BgProperty>(form, "mftitlebgprop");
+                bg.BgStyle = "图片填充";
+                bg.BgID = "99";
+                BdProperty bd = Priv.Get<BdProperty>(form, "mftitlebdprop");
+                bd.LineWid = "x";
+                bd.LineColor = null;
+                Priv.Get<BgProperty>(form, "mfbgprop").BgArea = "0,0,abc";
+                Select(form, "mfprop");
+                Assert.Equal(new Rectangle(0, 0, 20, 20), Find(form, "mftitleprop").Bounds);
+                Select(form, "mftitlebgprop");
+                Select(form, "mftitleprop");
+            }
         }
     }
 }
