@@ -622,6 +622,8 @@ namespace mmpSkinmanager
             {
                 MessageBox.Show(conName, "控件错误", MessageBoxButtons.OK);
             }
+            // The grid may already show this object, so it reads the new area again.
+            propertyGrid1.Refresh();
             // This is set on every call, including when the name matched nothing.
             isxmlChanged = true;
         }     
