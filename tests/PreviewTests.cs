@@ -23,15 +23,27 @@ namespace mmpSkinmanager.Tests
             return Priv.Get<Panel>(form, "panelForMove").Controls.Find(name, true)[0];
         }
 
+        /// <summary>Shows a window and clicks one of its parts, which selects it.</summary>
+        static Control Pick(mmpSkinManager form, string window, string part)
+        {
+            Select(form, window);
+            Control c = Find(form, part);
+            Raise(c, "OnClick", EventArgs.Empty);
+            return c;
+        }
+
         /// <summary>Raises one of a control's events as the user's mouse or keyboard does.</summary>
         static void Raise(Control c, string on, EventArgs e)
         {
             typeof(Control).GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
         }
 
-        static MouseEventArgs Mouse(int x, int y)
+        /// <summary>Presses the mouse on a control, moves it by (dx,dy) and lets go.</summary>
+        static void Drag(Control c, int dx, int dy)
         {
-            return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+            Raise(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            Raise(c, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, dx, dy, 0));
+            Raise(c, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, dx, dy, 0));
         }
 
         static Rectangle Area(string area)
@@ -78,13 +90,9 @@ namespace mmpSkinmanager.Tests
         {
             using (mmpSkinManager form = SampleSkin.Open())
             {
-                Select(form, "mfprop");
-                Control button = Find(form, "mfclosebtn");
+                Control button = Pick(form, "mfprop", "mfclosebtn");
                 Rectangle before = button.Bounds;
-                Raise(button, "OnClick", EventArgs.Empty);
-                Raise(button, "OnMouseDown", Mouse(10, 5));
-                Raise(button, "OnMouseMove", Mouse(13, 9));
-                Raise(button, "OnMouseUp", Mouse(13, 9));
+                Drag(button, 3, 4);
                 string moved = (before.X + 3) + "," + (before.Y + 4) + "," + before.Width + "," + before.Height;
                 btnProperty prop = Priv.Get<System.Collections.Generic.Dictionary<string, btnProperty>>(form, "btnDict")["mfclosebtn"];
                 Assert.Equal(moved, prop.Area);
@@ -98,14 +106,10 @@ namespace mmpSkinmanager.Tests
         {
             using (mmpSkinManager form = SampleSkin.Open())
             {
-                Select(form, "mfsiprop");
-                Control time = Find(form, "mfsiCTprop");
+                Control time = Pick(form, "mfsiprop", "mfsiCTprop");
                 Rectangle before = time.Bounds;
-                Raise(time, "OnClick", EventArgs.Empty);
                 Label corner = Priv.Get<Label[]>(form, "lbl")[4];
-                Raise(corner, "OnMouseDown", Mouse(0, 0));
-                Raise(corner, "OnMouseMove", Mouse(7, 6));
-                Raise(corner, "OnMouseUp", Mouse(7, 6));
+                Drag(corner, 7, 6);
                 string resized = before.X + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6);
                 Assert.Equal(resized, XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
 
@@ -113,8 +117,7 @@ namespace mmpSkinmanager.Tests
                 Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Down));
                 Assert.Equal(new Point(before.X - 1, before.Y + 1), time.Location);
                 // The nudge is written with the next release.
-                Raise(time, "OnMouseDown", Mouse(1, 1));
-                Raise(time, "OnMouseUp", Mouse(1, 1));
+                Drag(time, 0, 0);
                 Assert.Equal((before.X - 1) + "," + (before.Y + 1) + "," + (before.Width + 7) + "," + (before.Height + 6),
                     XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
             }
@@ -125,11 +128,7 @@ namespace mmpSkinmanager.Tests
         {
             using (mmpSkinManager form = SampleSkin.Open())
             {
-                Select(form, "mfprop");
-                Control button = Find(form, "mfclosebtn");
-                Raise(button, "OnClick", EventArgs.Empty);
-                Raise(button, "OnMouseDown", Mouse(1, 1));
-                Raise(button, "OnMouseUp", Mouse(1, 1));
+                Drag(Pick(form, "mfprop", "mfclosebtn"), 0, 0);
                 PropertyGrid grid = Priv.Get<PropertyGrid>(form, "propertyGrid1");
                 GridItem item = grid.SelectedGridItem;
                 while (item.Parent != null) item = item.Parent;
