@@ -20,7 +20,6 @@ namespace mmpSkinmanager.Tests
 
         public void Dispose()
         {
-            Directory.Delete(Priv.Get<string>(form, "skinPath"), true);
             form.Dispose();
         }
 
