@@ -41,7 +41,7 @@ namespace mmpSkinmanager
                                 // The old number is put back before the duplicate check, so
                                 // ispicListhas does not find the edited item's own new value. If
                                 // the check fails, the list keeps the old number.
-                                picListprop[CurrentIndex].Number = e.OldValue.ToString();
+                                picListprop[CurrentIndex].Number = treeView1.SelectedNode.Name; // the node's: Mono's grid gives the new value as e.OldValue
                                 // A result of 0 or more means another image already uses the
                                 // number, so the edit is refused before anything is written.
                                 if (ispicListhas(NewPicNum) >= 0)
@@ -79,7 +79,7 @@ namespace mmpSkinmanager
                                 string NewFonttsetNum = (string)e.ChangedItem.Value;
                                 // Same self-match guard as for images: the old ID is restored
                                 // before isfontsetListhas runs.
-                                fontsetListprop[CurrentIndex].ID = e.OldValue.ToString();
+                                fontsetListprop[CurrentIndex].ID = str; // the node's, as for images
                                 if (isfontsetListhas(NewFonttsetNum) >= 0)
                                 {
                                     MessageBox.Show("该编号已经被使用!请换其他编号.", "提示", MessageBoxButtons.OK);
