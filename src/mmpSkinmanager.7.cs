@@ -279,9 +279,7 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
-        /// Shows the selected font set's value and a sample in that font. The value is
-        /// "font,size,style" with the FontStyle flags as a number (see setFontset), e.g.
-        /// "宋体,9,1" for bold; a value not of that form shows the sample plainly.
+        /// Shows the selected font set's value and a sample in its font (getFont).
         /// </summary>
         private void showCurrentFontsetSimu()
         {
@@ -431,10 +429,10 @@ namespace mmpSkinmanager
         }
 
         /// <summary>
-        /// Renames the file of the selected node, which with str follows it, so the next edit still
-        /// finds the element (xmlElt, whose name attribute the grid handler has set) by name. The old
-        /// name is the node's, not the grid's old value: Mono's PropertyGrid gives the new value as
-        /// the old one. False, with the attribute back at the old name, when the name is taken.
+        /// Renames the selected node's file; the node and str follow it, so the next edit still
+        /// finds the element by name. The old file is the node's, not the grid's old value (Mono's
+        /// PropertyGrid reports the new value there). A name already taken is refused: the
+        /// element's attribute (xmlElt, set by the grid handler) goes back, and the result is false.
         /// </summary>
         private bool renameTheFile(string newName, string attribute)
         {
