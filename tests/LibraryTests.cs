@@ -61,6 +61,9 @@ namespace mmpSkinmanager.Tests
         [Fact]
         public void ImportingAnImageAddsItsFileElementNodeAndListEntryUnderAnUnusedNumber()
         {
+            // The number after the count is taken, so counting does not give a free one.
+            Select(0, 0);
+            Edit(Priv.Get<PropertyGrid>(form, "propertyGrid1").SelectedObject, "编号", (Tree.Nodes[0].Nodes[0].Nodes.Count + 1).ToString());
             string[] used = Xml.SelectNodes("皮肤文件/图片集/图片").Cast<XmlElement>().Select(e => e.GetAttribute("编号")).ToArray();
             string file = Path.Combine(Path.GetTempPath(), "导入.bmp");
             File.Copy(Path.Combine(SampleSkin.Folder, "按钮.bmp"), file, true);
@@ -144,6 +147,8 @@ namespace mmpSkinmanager.Tests
         [Fact]
         public void AddingAFontsetGivesItAFreshNumber()
         {
+            Select(2, 0);
+            Edit(Priv.Get<PropertyGrid>(form, "propertyGrid1").SelectedObject, "字体编号", (Tree.Nodes[0].Nodes[2].Nodes.Count + 1).ToString());
             string[] used = Tree.Nodes[0].Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
             // The dialog is answered with its own OK button as soon as it shows.
             Timer answer = new Timer { Interval = 50 };
