@@ -41,33 +41,20 @@ namespace mmpSkinmanager.Tests
             Assert.False(OkEnabled(dialog));
         }
 
-        [Fact]
-        public void BackgroundPickerFillsItsResultFromALeafOnly()
+        [Theory]
+        [InlineData(typeof(setBgIdForm), "setBGtext", "setBGpropName", "setBGtag")]
+        [InlineData(typeof(setFontIdForm), "setFonttext", "setFontpropName", "setFonttag")]
+        public void BackgroundAndFontPickersFillTheirResultFromALeafOnly(Type type, string text, string name, string tag)
         {
-            setBgIdForm dialog = new setBgIdForm();
+            Form dialog = (Form)Activator.CreateInstance(type);
             TreeNode leaf = Select(dialog, FirstLeaf);
             Assert.True(OkEnabled(dialog));
-            Assert.Equal(leaf.Text, dialog.setBGtext);
-            Assert.Equal(leaf.Name, dialog.setBGpropName);
-            Assert.Equal((string)leaf.Tag, dialog.setBGtag);
+            Assert.Equal(leaf.Text, Priv.Get<string>(dialog, text));
+            Assert.Equal(leaf.Name, Priv.Get<string>(dialog, name));
+            Assert.Equal((string)leaf.Tag, Priv.Get<string>(dialog, tag));
 
             Select(dialog, root => FirstLeaf(root).Parent);
-            Assert.Null(dialog.setBGtext);
-            Assert.False(OkEnabled(dialog));
-        }
-
-        [Fact]
-        public void FontPickerFillsItsResultFromALeafOnly()
-        {
-            setFontIdForm dialog = new setFontIdForm();
-            TreeNode leaf = Select(dialog, FirstLeaf);
-            Assert.True(OkEnabled(dialog));
-            Assert.Equal(leaf.Text, dialog.setFonttext);
-            Assert.Equal(leaf.Name, dialog.setFontpropName);
-            Assert.Equal((string)leaf.Tag, dialog.setFonttag);
-
-            Select(dialog, root => FirstLeaf(root).Parent);
-            Assert.Null(dialog.setFonttext);
+            Assert.Null(Priv.Get<string>(dialog, text));
             Assert.False(OkEnabled(dialog));
         }
 
