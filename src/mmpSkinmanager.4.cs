@@ -383,7 +383,7 @@ namespace mmpSkinmanager
 
 		private void btnFileManager_Click(Object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start(xmlskinpath);
+			openWithSystem(xmlskinpath);
 		}
 
 		private void 菜单栏ToolStripMenuItem_Click(Object sender, EventArgs e)
@@ -453,7 +453,7 @@ namespace mmpSkinmanager
 			{
 				try
 				{
-					System.Diagnostics.Process.Start(Application.StartupPath+"\\Docs\\help.pdf");
+					openWithSystem(Path.Combine(Application.StartupPath,"Docs","help.pdf"));
 				}
 				catch(Exception)
 				{

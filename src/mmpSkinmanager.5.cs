@@ -695,7 +695,21 @@ namespace mmpSkinmanager
 		
 		#region toolStripMenuItem24_Click about us
 		private void toolStripMenuItem24_Click(object sender, EventArgs e) {
-			Process.Start("http://www.skinvendor.example");
+			openWithSystem("http://www.skinvendor.example");
+		}
+		#endregion
+
+		#region openWithSystem
+		/// <summary>
+		/// Hands a folder, file or web address to the system's opener: xdg-open on Unix, where
+		/// Mono's shell execute does not, and the shell elsewhere.
+		/// </summary>
+		private void openWithSystem(string path)
+		{
+			if(Environment.OSVersion.Platform==PlatformID.Unix)
+				Process.Start(new ProcessStartInfo("xdg-open","\""+path+"\""){UseShellExecute=false});
+			else
+				Process.Start(path);
 		}
 		#endregion
 

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -103,6 +104,31 @@ namespace mmpSkinmanager.Tests
                 ToolStripMenuItem askDelete = Priv.Get<ToolStripMenuItem>(form, "是否删除提示ToolStripMenuItem");
                 askDelete.PerformClick();
                 Assert.False(askDelete.Checked);
+            }
+        }
+
+        [Fact]
+        public void FileManagerHandsTheWorkingFolderToXdgOpen()
+        {
+            // data/opener/xdg-open stands in for the system's opener and writes its arguments to XDG_OPEN_ARGS.
+            string args = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Path.GetDirectoryName(SampleSkin.Folder), "opener") + ":" + path);
+            Environment.SetEnvironmentVariable("XDG_OPEN_ARGS", args);
+            try
+            {
+                using (mmpSkinManager form = SampleSkin.Open())
+                {
+                    Priv.Get<ToolStripButton>(form, "btnFileManager").PerformClick();
+                    for (int i = 0; i < 100 && !File.Exists(args); i++) System.Threading.Thread.Sleep(50);
+                    System.Threading.Thread.Sleep(100);
+                    Assert.Equal(Priv.Get<string>(form, "xmlskinpath") + "\n", File.ReadAllText(args));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                File.Delete(args);
             }
         }
 
