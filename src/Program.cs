@@ -224,7 +224,7 @@ namespace mmpSkinmanager
 			this.FormClosing += new FormClosingEventHandler(this.Ask_For_Save);
 			this.FormClosed += new FormClosedEventHandler(this.Del_Dir_onclosed);
 			// Edit, export and save commands start disabled because nothing is loaded yet.
-			// Whatever loads a skin has to enable them again.
+			// Whatever loads a skin enables the save commands again; the rest follow the selection.
 			this.exporttb.Enabled = false;
 			this.cuttb.Enabled = false;
 			this.copytb.Enabled = false;

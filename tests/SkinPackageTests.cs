@@ -69,6 +69,25 @@ namespace mmpSkinmanager.Tests
         }
 
         [Fact]
+        public void DeleteAndExportWaitForASelectionAfterEachOpen()
+        {
+            using (mmpSkinManager form = SampleSkin.Open())
+            {
+                ToolStripMenuItem delete = Priv.Get<ToolStripMenuItem>(form, "删除ToolStripMenuItem");
+                string[] perNode = { "删除ToolStripMenuItem", "导出图片toolStripMenuItem1", "toolStripMenuItem11" };
+                Assert.All(perNode, item => Assert.False(Priv.Get<ToolStripMenuItem>(form, item).Enabled, item));
+                TreeView tree = Priv.Get<TreeView>(form, "treeView1");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Assert.True(delete.Enabled);
+                // A second skin's tree has nothing selected either.
+                string mgp = SampleSkin.Build();
+                Priv.Call(form, "openSkin", mgp);
+                File.Delete(mgp);
+                Assert.All(perNode, item => Assert.False(Priv.Get<ToolStripMenuItem>(form, item).Enabled, item));
+            }
+        }
+
+        [Fact]
         public void AGridEditSavedIsThereOnReopenAndSaveAsWritesAPackageThatOpens()
         {
             string mgp = SampleSkin.Build();
