@@ -215,6 +215,10 @@ namespace mmpSkinmanager
 
         private void lbl_MouseMove(object sender, MouseEventArgs e)
         {
+            // The pointer is measured from the dragged handle itself: under Mono the moves reach
+            // the hidden handle measured from the part underneath it.
+            Point p = ((Label)sender).PointToClient(Control.MousePosition);
+            e = new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
             //以下数据均为 ”大小数据”
             int l = m_control.Left;                   //记录整个控件左坐标
             int w = m_control.Width;                 //记录整个控件宽度
@@ -335,14 +339,32 @@ namespace mmpSkinmanager
             this.ShowHandles();
         }
         /// <summary>
+        /// The parts are PictureBoxes, which take no focus, and the arrow keys are dialog keys that
+        /// reach no KeyDown handler: while the pointer is over the work area they go to the selected
+        /// part's m_control_KeyDown. A window's own background (selected by SelectControlbg) is not
+        /// nudged, and the keys work as before everywhere else.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if ((keyData == Keys.Left || keyData == Keys.Up || keyData == Keys.Right || keyData == Keys.Down)
+                && panelForMove.Contains(m_control) && m_control.Parent != panelForMove
+                && panelForMove.ClientRectangle.Contains(panelForMove.PointToClient(Control.MousePosition)))
+            {
+                m_control_KeyDown(m_control, new KeyEventArgs(keyData));
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// 控件方向键微调
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">e</param>
         private void m_control_KeyDown(object sender, KeyEventArgs e)
         {
-            // 37 to 40 are the Left, Up, Right and Down key codes. The control must have focus to
-            // receive them. Each press moves it 1 pixel with the same edge clamping as a drag.
+            // 37 to 40 are the Left, Up, Right and Down key codes, handed on by ProcessCmdKey.
+            // Each press moves it 1 pixel with the same edge clamping as a drag.
             if (e.KeyValue == 37)   //左
             {
                 int l = m_control.Left - 1;

@@ -102,23 +102,31 @@ namespace mmpSkinmanager.Tests
         }
 
         [Fact]
-        public void AHandleResizesAPartAndAnArrowKeyMovesItOnePixel()
+        public void AHandleResizesAPartByThePointerAndAnArrowKeyMovesItOnePixel()
         {
             using (mmpSkinManager form = SampleSkin.Open())
             {
+                form.Show();
                 Control time = Pick(form, "mfsiprop", "mfsiCTprop");
+                Application.DoEvents();
                 Rectangle before = time.Bounds;
+                // The size follows the pointer measured from the handle, whatever position the move reports.
                 Label corner = Priv.Get<Label[]>(form, "lbl")[4];
-                Drag(corner, 7, 6);
+                Cursor.Position = corner.PointToScreen(new Point(7, 6));
+                Raise(corner, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Raise(corner, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, 90, 90, 0));
+                Raise(corner, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 90, 90, 0));
                 string resized = before.X + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6);
                 Assert.Equal(resized, XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
 
-                Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Left));
-                Raise(time, "OnKeyDown", new KeyEventArgs(Keys.Down));
-                Assert.Equal(new Point(before.X - 1, before.Y + 1), time.Location);
+                // An arrow key reaches the form as a WM_KEYDOWN while the pointer is over the work area.
+                Cursor.Position = time.PointToScreen(new Point(2, 2));
+                Message key = Message.Create(form.Handle, 0x100, (IntPtr)Keys.Right, IntPtr.Zero);
+                Assert.True(form.PreProcessMessage(ref key));
+                Assert.Equal(new Point(before.X + 1, before.Y), time.Location);
                 // The nudge is written with the next release.
                 Drag(time, 0, 0);
-                Assert.Equal((before.X - 1) + "," + (before.Y + 1) + "," + (before.Width + 7) + "," + (before.Height + 6),
+                Assert.Equal((before.X + 1) + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6),
                     XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
             }
         }
