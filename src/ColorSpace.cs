@@ -23,6 +23,7 @@ namespace mmpSkinmanager
             
             // The pointer loop below assumes 3 bytes per pixel, so any other format is first
             // converted into a new 24bpp copy. The caller's bitmap is then left untouched.
+            Bitmap given = source;
             if( source.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb )
                 source = source.Clone( rect, System.Drawing.Imaging.PixelFormat.Format24bppRgb );
 
@@ -80,6 +81,8 @@ namespace mmpSkinmanager
             // be drawn or locked again.
             source.UnlockBits( srcData );
             image.UnlockBits( destData );
+            if( source != given )
+                source.Dispose();
 
             return image;
         }
@@ -96,6 +99,7 @@ namespace mmpSkinmanager
             Rectangle rect = new Rectangle( 0, 0, width, height );
 
             // Non-24bpp input is converted to a new copy so the 3-byte pixel stepping below holds.
+            Bitmap given = source;
             if( source.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb )
                 source = source.Clone( rect, System.Drawing.Imaging.PixelFormat.Format24bppRgb );
 
@@ -144,6 +148,8 @@ namespace mmpSkinmanager
             // Unlocked so the returned bitmap can be used.
             source.UnlockBits( srcData );
             image.UnlockBits( destData );
+            if( source != given )
+                source.Dispose();
 
             return image;
         }
@@ -160,6 +166,7 @@ namespace mmpSkinmanager
             Rectangle rect = new Rectangle( 0, 0, width, height );
 
             // Conversion to 24bpp keeps the 3-byte pixel stepping valid.
+            Bitmap given = source;
             if( source.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb )
                 source = source.Clone( rect, System.Drawing.Imaging.PixelFormat.Format24bppRgb );
 
@@ -207,6 +214,8 @@ namespace mmpSkinmanager
             // Unlocked so the returned bitmap can be used.
             source.UnlockBits( srcData );
             image.UnlockBits( destData );
+            if( source != given )
+                source.Dispose();
 
             return image;
         }

@@ -244,7 +244,7 @@ namespace mmpSkinmanager
             get { return _BgGradColor; }
             set { _BgGradColor = value; }
         }
-        [MyControlAttibute("元件背景", "垂直显示", "渐变填充的方式", "ARGB(0,128,128,128)")]
+        [MyControlAttibute("元件背景", "垂直显示", "渐变填充的方式", "0")]
         public string BgGradVorH
         {
             get { return _BgGradVorH; }

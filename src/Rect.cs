@@ -28,6 +28,8 @@ namespace mmpSkinmanager
                 g1.DrawRectangle(p, PEnd.X, PStart.Y, PStart.X - PEnd.X, PEnd.Y - PStart.Y);
             if(PEnd.X < PStart.X && PEnd.Y < PStart.Y)
                 g1.DrawRectangle(p, PEnd.X, PEnd.Y, PStart.X - PEnd.X, PStart.Y - PEnd.Y);
+            p.Dispose();
+            g1.Dispose();
         }
     }
 }

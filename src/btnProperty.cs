@@ -279,7 +279,7 @@ namespace mmpSkinmanager
                 this._BgGradColor = value;
             }
         }
-        [MyControlAttibute("按钮属性", "渐变垂直显示", "渐变填充的方式", "ARGB(0,128,128,128)")]
+        [MyControlAttibute("按钮属性", "渐变垂直显示", "渐变填充的方式", "0")]
         public string BgGradVorH
         {
             get

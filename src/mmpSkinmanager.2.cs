@@ -238,19 +238,19 @@ namespace mmpSkinmanager
                         t = (startt + e.Y) < (startt + this.starth - MIN_SIZE) ? startt+ e.Y : startt + this.starth - MIN_SIZE; 
                         // The opposite edge stays fixed at startl+startw, so the width is measured
                         // back from that edge.
-                        w = startl + this.startw - m_control.Left;//记录整个控件宽度
-                        h = startt + this.starth - m_control.Top; //记录整个控件高度
+                        w = startl + this.startw - Math.Max(l, 0);//记录整个控件宽度
+                        h = startt + this.starth - Math.Max(t, 0); //记录整个控件高度
                         break;
                     case 1://上中坐标
                         t = (startt + e.Y) < (startt + this.starth - MIN_SIZE) ? startt + e.Y : startt + this.starth - MIN_SIZE;
-                        h = startt + this.starth - m_control.Top;
+                        h = startt + this.starth - Math.Max(t, 0);
                         break;
                     case 2://上右坐标
                         // Right and bottom edges grow from the start size and never go below
                         // MIN_SIZE.
                         w = this.startw + e.X > MIN_SIZE ? this.startw + e.X : MIN_SIZE;
                         t = (startt + e.Y) < (startt + this.starth - MIN_SIZE) ? startt + e.Y : startt + this.starth - MIN_SIZE;
-                        h = startt + this.starth - m_control.Top;
+                        h = startt + this.starth - Math.Max(t, 0);
                         break;
                     case 3://中右坐标
                         w = this.startw + e.X > MIN_SIZE ? this.startw + e.X : MIN_SIZE;
@@ -264,12 +264,12 @@ namespace mmpSkinmanager
                         break;
                     case 6://下左坐标
                         l = (startl + e.X) < (startl + this.startw - MIN_SIZE) ? startl + e.X : startl + this.startw - MIN_SIZE;
-                        w = startl + this.startw - m_control.Left;//记录整个控件宽度
+                        w = startl + this.startw - Math.Max(l, 0);//记录整个控件宽度
                         h = this.starth + e.Y > MIN_SIZE ? this.starth + e.Y : MIN_SIZE;
                         break;
                     case 7://中左
                         l = (startl + e.X) < (startl + this.startw - MIN_SIZE) ? startl + e.X : startl + this.startw - MIN_SIZE;
-                        w = startl + this.startw - m_control.Left;//记录整个控件宽度
+                        w = startl + this.startw - Math.Max(l, 0);//记录整个控件宽度
                         break;
                 }
                 // Only the left and top are clamped at 0. Right and bottom edges may pass the

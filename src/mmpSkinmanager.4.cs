@@ -895,9 +895,13 @@ namespace mmpSkinmanager
 				// This reads pictureBox1.Image with no null check, so it needs an image to be
 				// loaded before area selection is turned on.
 				picInfoTxt.Text="尺寸:"+pictureBox1.Image.Width.ToString()+" x "+pictureBox1.Image.Height.ToString();
+				// Zoom and pan are reset first, so each session starts at 1:1 with the top-left
+				// corner showing, and the texts below show that.
+				newPoint.X=0;
+				newPoint.Y=0;
+				zoom=1;
 				// The text is built by appending "00%" to the zoom value, so this is correct only
-				// for whole-number zooms (1 gives "100%"). It is written before zoom is reset to 1
-				// below, so it shows the previous value.
+				// for whole-number zooms (1 gives "100%").
 				picZoomTxt.Text="缩放比例:"+zoom.ToString()+"00%";
 				updateOrgPosTxt();
 				toolTip.SetToolTip(this.pictureBox1,"按住左键不放选择区域");
@@ -905,12 +909,8 @@ namespace mmpSkinmanager
 				zoomInbtn.Enabled=true;
 				noZoombtn.Enabled=true;
 				// Normal size mode together with the Paint handler lets the handler control
-				// placement and scaling; zoom and pan are reset, so each session starts at 1:1
-				// with the top-left corner showing.
+				// placement and scaling.
 				pictureBox1.SizeMode=PictureBoxSizeMode.Normal;
-				newPoint.X=0;
-				newPoint.Y=0;
-				zoom=1;
 				// The handlers are attached each time the button is checked. cancelAreaSelect
 				// detaches them, and it has to run before the next check, or the handlers would
 				// fire twice.

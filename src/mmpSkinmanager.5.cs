@@ -162,9 +162,10 @@ namespace mmpSkinmanager
 						}
 					}
 					SelectImageRect = GetSelectImageRect(_endPoint);
-					// The rectangle is committed only when it is not empty. From then on, drags
-					// resize or move it instead of drawing a new one.
-					if (!SelectImageRect.IsEmpty) 
+					// The rectangle is committed only when the drag spanned some width and height,
+					// not on a plain click. From then on, drags resize or move it instead of
+					// drawing a new one.
+					if (_selectImageBounds.Width != 0 && _selectImageBounds.Height != 0) 
                     {
                         SelectedImage = true;
                         ShowDrawToolsControl();

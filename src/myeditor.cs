@@ -2,6 +2,7 @@ using System.Drawing;
 using System;
 using System.Drawing.Design;
 using mmpSkinmanager.Filters_Forms;
+using System.Windows.Forms;
 using System.Windows.Forms.Design;
 
 
@@ -29,13 +30,14 @@ namespace mmpSkinmanager
             {
                 svc = (IWindowsFormsEditorService)provider.GetService(typeof(IWindowsFormsEditorService));
 
-                // The dialog is seeded from the stored size, not from the incoming value.
-                PropertyFormEditor f = new PropertyFormEditor(DataSize);
-                svc.ShowDialog(f);
-                // The dialog result is not checked, so f.size is returned however the dialog was
-                // closed.
-                DataSize = f.size;
-                return DataSize;
+                // The dialog starts from the property's value, and only OK replaces it.
+                using (PropertyFormEditor f = new PropertyFormEditor((Size)value))
+                {
+                    if (svc.ShowDialog(f) != DialogResult.OK)
+                        return value;
+                    DataSize = f.size;
+                    return DataSize;
+                }
             }
             return null;
         }

@@ -128,6 +128,15 @@ namespace mmpSkinmanager.Tests
                 Drag(time, 0, 0);
                 Assert.Equal((before.X + 1) + "," + before.Y + "," + (before.Width + 7) + "," + (before.Height + 6),
                     XmlArea(form, "皮肤文件/对话集/主体控制/前置面板/现时框框"));
+
+                // The top-left handle moves the left and top edges and keeps the right and bottom ones where they were.
+                Rectangle nudged = time.Bounds;
+                Label topLeft = Priv.Get<Label[]>(form, "lbl")[0];
+                Cursor.Position = topLeft.PointToScreen(new Point(-5, -4));
+                Raise(topLeft, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                Raise(topLeft, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 1, -5, -4, 0));
+                Assert.Equal(Rectangle.FromLTRB(nudged.X - 5, nudged.Y - 4, nudged.Right, nudged.Bottom), time.Bounds);
+                Raise(topLeft, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, -5, -4, 0));
             }
         }
 
