@@ -11,14 +11,6 @@ using System.Drawing.Text;
 namespace mmpSkinmanager
 {
     [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
-    [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0038:使用模式匹配", Justification = "<挂起>")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage ("Style", "IDE0057:使用切片", Justification = "<挂起>")]
     public partial class mmpSkinManager : Form
     {

@@ -94,7 +94,7 @@ namespace mmpSkinmanager.Tests
             using (mmpSkinManager form = SampleSkin.Open(mgp))
             {
                 // Select the button as a click does (propTag is what treeView1_AfterSelect keeps), and
-                // keep the preview redraw, another issue's, out of the path.
+                // keep the preview redraw out of the path.
                 TreeView tree = Priv.Get<TreeView>(form, "treeView1");
                 tree.SelectedNode = tree.Nodes[0].Nodes.Find("mfclosebtn", true)[0];
                 Priv.Set(form, "propTag", tree.SelectedNode.Tag);
