@@ -49,7 +49,7 @@ namespace mmpSkinmanager
                 // A control has one parent, so adding the handles here moves them away from the
                 // previous control's parent. BringToFront keeps them above the selected control
                 // and its siblings.
-                m_control.Parent.Controls.Add((Control)lbl[i]);
+                m_control.Parent.Controls.Add(lbl[i]);
                 lbl[i].BringToFront();
             }
             // Only names present in movecNameDict update picInfoTxt. Other names leave the
@@ -83,7 +83,7 @@ namespace mmpSkinmanager
             
             for (int i = 0; i < 8; i++)
             {
-                m_control.Parent.Controls.Add((Control)lbl[i]);
+                m_control.Parent.Controls.Add(lbl[i]);
                 lbl[i].BringToFront();
             }
             if (movecNameDict.ContainsKey(m_control.Name))
@@ -173,13 +173,13 @@ namespace mmpSkinmanager
         /// </summary>
         private void MoveHandles()
         {
-            // The box is widened by 8 and shifted back by 8, and OFFSET pulls each handle 4
+            // The box is widened by BOX_SIZE and shifted back by it, and OFFSET pulls each handle 4
             // inward. Each handle therefore straddles the control's edge. For Left=100 and
             // Width=50: left handles at x=96, middle at x=92+58/2=121, right at x=92+58-4=146.
-            int l = m_control.Left - 8;
-            int t = m_control.Top - 8;
-            int w = m_control.Width + 8; 
-            int h = m_control.Height + 8;
+            int l = m_control.Left - BOX_SIZE;
+            int t = m_control.Top - BOX_SIZE;
+            int w = m_control.Width + BOX_SIZE; 
+            int h = m_control.Height + BOX_SIZE;
             int OFFSET = 4;     // 控制点与控件边界的距离  
             // 设置X坐标  
 
@@ -187,11 +187,11 @@ namespace mmpSkinmanager
             int[] y = { t + OFFSET, t + OFFSET, t + OFFSET, t + h / 2, t + h - OFFSET, t + h - OFFSET, t + h - OFFSET, t + h / 2 };
             for (int i = 0; i < 8; i++)
             {
-                // Each handle is an 8x8 label. The array order runs clockwise from the top-left: 0
+                // Each handle is a BOX_SIZE square label. The array order runs clockwise from the top-left: 0
                 // top-left, 1 top-middle, 2 top-right, 3 middle-right, 4 bottom-right, 5
                 // bottom-middle, 6 bottom-left, 7 middle-left. lbl_MouseMove picks the resize rule
                 // from the label's TabIndex, so each label's TabIndex must equal its index here.
-                lbl[i].SetBounds(x[i], y[i], 8, 8);  
+                lbl[i].SetBounds(x[i], y[i], BOX_SIZE, BOX_SIZE);  
             }  
         }
         /// <summary>
@@ -228,8 +228,7 @@ namespace mmpSkinmanager
             if (dragging)  // 按下鼠标  
             {
                 //根据不同的手柄作一定的控制
-                int tag = ((Label)sender).TabIndex;
-                switch (tag)
+                switch (((Label)sender).TabIndex)
                 {
                     case 0://上左坐标
                         // Left and top edges are capped at the start right/bottom edge minus
@@ -363,9 +362,9 @@ namespace mmpSkinmanager
         /// <param name="e">e</param>
         private void m_control_KeyDown(object sender, KeyEventArgs e)
         {
-            // 37 to 40 are the Left, Up, Right and Down key codes, handed on by ProcessCmdKey.
+            // The arrow keys are handed on by ProcessCmdKey.
             // Each press moves it 1 pixel with the same edge clamping as a drag.
-            if (e.KeyValue == 37)   //左
+            if (e.KeyCode == Keys.Left)   //左
             {
                 int l = m_control.Left - 1;
                 int t = m_control.Top;
@@ -379,7 +378,7 @@ namespace mmpSkinmanager
                 // on the next mouse-up through updateTheConArea.
                 this.MoveHandles();
             }
-            if (e.KeyValue == 38)//上
+            if (e.KeyCode == Keys.Up)//上
             {
                 int l = m_control.Left;
                 int t = m_control.Top - 1;
@@ -391,7 +390,7 @@ namespace mmpSkinmanager
                 m_control.Top = t;
                 this.MoveHandles();
             }
-            if (e.KeyValue == 39)//右
+            if (e.KeyCode == Keys.Right)//右
             {
                 int l = m_control.Left + 1;
                 int t = m_control.Top;
@@ -403,7 +402,7 @@ namespace mmpSkinmanager
                 m_control.Top = t;
                 this.MoveHandles();
             }
-            if (e.KeyValue == 40)//下
+            if (e.KeyCode == Keys.Down)//下
             {
                 int l = m_control.Left;
                 int t = m_control.Top + 1;
