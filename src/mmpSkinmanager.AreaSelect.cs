@@ -71,33 +71,33 @@ namespace mmpSkinmanager
 				// runs from the snapped press point to the snapped current point.
 				if (!SelectedImage) 
                 {
-                	Point _mouseDownPoint = e.Location;
+                	Point movePoint = e.Location;
 					if(showNetbtn.Checked){
-						if(_mouseDownPoint.X % (int)zoom != 0){
-							_mouseDownPoint.X = (_mouseDownPoint.X- _mouseDownPoint.X % (int)zoom);
+						if(movePoint.X % (int)zoom != 0){
+							movePoint.X = (movePoint.X- movePoint.X % (int)zoom);
 						}
-						if(_mouseDownPoint.Y % (int)zoom != 0){
-							_mouseDownPoint.Y = (_mouseDownPoint.Y - _mouseDownPoint.Y % (int)zoom);
+						if(movePoint.Y % (int)zoom != 0){
+							movePoint.Y = (movePoint.Y - movePoint.Y % (int)zoom);
 						}
 					}
-					SelectImageRect = GetSelectImageRect(_mouseDownPoint);
+					SelectImageRect = GetSelectImageRect(movePoint);
                 }
                 else 
                 {
                     if (this.SizeGrip != SizeGrip.None) 
                     {
-                    	Point _mouseDownPoint = e.Location;
+                    	Point movePoint = e.Location;
 						if(showNetbtn.Checked){
-							if(_mouseDownPoint.X % (int)zoom != 0){
-								_mouseDownPoint.X = (_mouseDownPoint.X- _mouseDownPoint.X % (int)zoom);
+							if(movePoint.X % (int)zoom != 0){
+								movePoint.X = (movePoint.X- movePoint.X % (int)zoom);
 							}
-							if(_mouseDownPoint.Y % (int)zoom != 0){
-								_mouseDownPoint.Y = (_mouseDownPoint.Y - _mouseDownPoint.Y % (int)zoom);
+							if(movePoint.Y % (int)zoom != 0){
+								movePoint.Y = (movePoint.Y - movePoint.Y % (int)zoom);
 							}
 						}
 						// The point is snapped the same way as the press point, so offsets between
 						// them stay whole grid cells.
-						ChangeSelctImageRect(_mouseDownPoint);
+						ChangeSelctImageRect(movePoint);
                     }
                 }
                 showNewAreaTxt();
@@ -109,16 +109,16 @@ namespace mmpSkinmanager
                 // under the cursor and which cursor to show.
                 if (SelectedImage) 
                 {
-                	Point _mouseDownPoint = e.Location;
+                	Point movePoint = e.Location;
 					if(showNetbtn.Checked){
-						if(_mouseDownPoint.X % (int)zoom != 0){
-							_mouseDownPoint.X = (_mouseDownPoint.X- _mouseDownPoint.X % (int)zoom);
+						if(movePoint.X % (int)zoom != 0){
+							movePoint.X = (movePoint.X- movePoint.X % (int)zoom);
 						}
-						if(_mouseDownPoint.Y % (int)zoom != 0){
-							_mouseDownPoint.Y = (_mouseDownPoint.Y - _mouseDownPoint.Y % (int)zoom);
+						if(movePoint.Y % (int)zoom != 0){
+							movePoint.Y = (movePoint.Y - movePoint.Y % (int)zoom);
 						}
 					}
-					SetSizeGrip(_mouseDownPoint);
+					SetSizeGrip(movePoint);
 					showNewAreaTxt();
                 	pictureBox1.Refresh();
                 }

@@ -776,7 +776,7 @@ namespace mmpSkinmanager
 					// The tree node, the XML element and fontsetListprop get the same id, and they
 					// are appended in the same order so that index-based removal stays consistent.
 					string id =getFontsetID();
-					string nodeText = setfontset.FontsetValue;
+					string fontsetValue = setfontset.FontsetValue;
 					fontsetProperty fontset;
 					//创建并添加到列表项
 					TreeNode newNode = new TreeNode();
@@ -788,10 +788,10 @@ namespace mmpSkinmanager
 					
 					XmlElement fontsetElement = xmlDoc.CreateElement("配置");
 					fontsetElement.SetAttribute("编号",id);
-					fontsetElement.SetAttribute("数据",nodeText);
+					fontsetElement.SetAttribute("数据",fontsetValue);
 					fontsetNode.AppendChild(fontsetElement);
 					
-					fontset = new fontsetProperty(id,nodeText);
+					fontset = new fontsetProperty(id,fontsetValue);
 					fontsetListprop.Add(fontset);
 					isxmlChanged=true;
 				}		
@@ -1012,15 +1012,15 @@ namespace mmpSkinmanager
 			// The image is drawn into a destination rectangle at newPoint, sized by zoom, from the
 			// full source image. With zoom 3 and a 40x20 image the drawn area is 120x60 pixels,
 			// placed at the pan offset.
-			Rectangle rectSource = new Rectangle(0, 0, pictureBox1.Image.Width, pictureBox1.Image.Height);
-			rectSource.X = newPoint.X;
-			rectSource.Y = newPoint.Y;
-			rectSource.Width = (int)(rectSource.Width * zoom);
-			rectSource.Height = (int)(rectSource.Height * zoom);
+			Rectangle rectDest = new Rectangle(0, 0, pictureBox1.Image.Width, pictureBox1.Image.Height);
+			rectDest.X = newPoint.X;
+			rectDest.Y = newPoint.Y;
+			rectDest.Width = (int)(rectDest.Width * zoom);
+			rectDest.Height = (int)(rectDest.Height * zoom);
 			// The client area is cleared to white first, so panning or zooming out leaves no trace
 			// of the previous frame.
 			g.FillRectangle(System.Drawing.Brushes.White, pictureBox1.ClientRectangle);
-			g.DrawImage(pictureBox1.Image, rectSource, new Rectangle(0, 0, pictureBox1.Image.Width, pictureBox1.Image.Height), GraphicsUnit.Pixel);
+			g.DrawImage(pictureBox1.Image, rectDest, new Rectangle(0, 0, pictureBox1.Image.Width, pictureBox1.Image.Height), GraphicsUnit.Pixel);
 
 			// The selection frame and its grips are drawn only when the selection has a non-zero
 			// width and height. While the mouse is held down, a translucent fill is shown during a
